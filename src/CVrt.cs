@@ -333,7 +333,7 @@ namespace Vrtoch
 		/// </summary>
 		public void UlozSe()
 		{
-			if (MainForm.License.State != FormState.BezLicence)
+			if (MainForm.License.State != LicenseState.OK)
 				return;
 			// pokud se jedna o existujici soubor, upravi se mu prípona, jinak uložit do adresaře
 			if(!File.Exists(_filePath) && !_filePath.EndsWith(".vrt"))
@@ -448,7 +448,7 @@ namespace Vrtoch
 			VykresliPoznamku(g);
 
 			// pokud neni licencovano, pridam vodoznaky
-			if (MainForm.License.State != FormState.BezLicence)
+			if (MainForm.License.State != LicenseState.OK)
 			{
 				using (Font font = new Font(FontFamily.GenericSerif, 70))
 				{

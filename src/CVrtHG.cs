@@ -415,8 +415,8 @@ namespace Vrtoch
 			{
 				// A missing water level falls back to the total depth, so min and max still bound
 				// a valid band.
-				float narazena = MaHladinuNarazenou ? HladinaVodyNarazena : HloubkaVMetrech;
-				float ustalena = MaHladinuUstalenou ? HladinaVodyUstalena : HloubkaVMetrech;
+				double narazena = MaHladinuNarazenou ? HladinaVodyNarazena : HloubkaVMetrech;
+				double ustalena = MaHladinuUstalenou ? HladinaVodyUstalena : HloubkaVMetrech;
 
 				float narY = (float)narazena / Meritko * 1000;
 				float ustY = (float)ustalena / Meritko * 1000;

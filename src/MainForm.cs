@@ -91,7 +91,7 @@ namespace Vrtoch {
 
 		public void PopulateNode(TreeNode parentNode)
 		{
-			string[] subDirectories = System.IO.Directory.GetDirectories(parentNode.FullPath);
+			string[] subDirectories = System.IO.Directory.GetDirectories(GetPathFromNode(parentNode));
 			try
 			{
 				if (subDirectories.Length != 0)
@@ -106,7 +106,7 @@ namespace Vrtoch {
 							// Takes the last path segment, so "C:\Data\Vrty" gives "Vrty". Name is
 							// set to the same text so that Nodes.ContainsKey in MainFormLoad can
 							// find it.
-							directoryName = subDirectory.Substring(subDirectory.LastIndexOf('\\') + 1, subDirectory.Length - subDirectory.LastIndexOf('\\') - 1);
+							directoryName = subDirectory.Substring(subDirectory.LastIndexOf(Path.DirectorySeparatorChar) + 1, subDirectory.Length - subDirectory.LastIndexOf(Path.DirectorySeparatorChar) - 1);
 							currentNode = new TreeNode(directoryName);
 							currentNode.Name = directoryName;
 							// A placeholder is added only when the folder has subfolders, so the
@@ -297,7 +297,7 @@ namespace Vrtoch {
 		private string GetPathFromNode(TreeNode node) {
 			// TreeView.FullPath joins the root text "C:\" and a child with a backslash, giving
 			// "C:\\Data"; the replace turns it into "C:\Data". A bare root "C:\" stays unchanged.
-			return node.FullPath.Replace(@":\\",@":\");
+			return node.FullPath.Replace(@":\\",@":\").Replace(directoryTree.PathSeparator + directoryTree.PathSeparator, directoryTree.PathSeparator);
 		}
 
 		#endregion
@@ -535,6 +535,7 @@ namespace Vrtoch {
 			this.directoryTree.HideSelection = false;
 			this.directoryTree.Location = new Point(0, 0);
 			this.directoryTree.Name = "directoryTree";
+			this.directoryTree.PathSeparator = Path.DirectorySeparatorChar.ToString();
 			this.directoryTree.Size = new Size(164, 418);
 			this.directoryTree.TabIndex = 1;
 			this.directoryTree.BeforeExpand += new TreeViewCancelEventHandler(this.DirectoryTreeBeforeExpand);
@@ -631,7 +632,7 @@ namespace Vrtoch {
 			// 
 			// bsrc_Vrty
 			// 
-			this.bsrc_Vrty.DataSource = typeof(CVrt);
+			this.bsrc_Vrty.DataSource = new SeznamVrtu();
 			// 
 			// panel2
 			// 

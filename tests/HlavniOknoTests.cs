@@ -1,0 +1,154 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+using static Vrtoch.Tests.Pomocnik;
+
+namespace Vrtoch.Tests
+{
+	public class HlavniOknoTests
+	{
+		[Fact]
+		public void StartOtevreDemoverziVeVychozimAdresari()
+		{
+			string adresar = NovyAdresar();
+			using (MainForm form = OtevriHlavniOkno(adresar, licence: false))
+			{
+				Assert.Equal("Vrtoch - demoverze", form.Text);
+				TreeView strom = Pole<TreeView>(form, "directoryTree");
+				Assert.Equal(adresar, Zavolej(form, "GetPathFromNode", strom.SelectedNode));
+				Assert.True(Pole<ToolStripMenuItem>(form, "miRegistrace").Available);
+			}
+		}
+
+		[Fact]
+		public void ProchazeniVypiseVrtyAPojmenujeVadnySoubor()
+		{
+			string adresar = NovyAdresar();
+			string vrty = Path.Combine(adresar, "vrty");
+			Directory.CreateDirectory(vrty);
+			using (MainForm form = OtevriHlavniOkno(adresar))
+			{
+				UlozTriVrty(vrty);
+				File.WriteAllText(Path.Combine(vrty, "nevrt.vrt"), "toto není vrt");
+				string[] chyby = null;
+				Odpovidej(f => { chyby = Pole<ListBox>(f, "lbx_Chyby").Items.Cast<string>().ToArray(); f.Close(); });
+
+				TreeView strom = Pole<TreeView>(form, "directoryTree");
+				Assert.Equal("/", (string)Pole<ComboBox>(form, "cmb_Disky").SelectedItem);
+				strom.SelectedNode.Expand();
+				strom.SelectedNode = strom.SelectedNode.Nodes["vrty"];
+				Cekej();
+
+				Assert.Single(chyby);
+				Assert.StartsWith("nevrt:", chyby[0]);
+				DataGridView dgv = Pole<DataGridView>(form, "dgv_Vrty");
+				Assert.Equal(new[] { "Název", "Y", "X", "Z", "Úkol", "Č. úkolu" }, dgv.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+				var radek = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "V2");
+				Assert.Equal(new object[] { "V2", 200d, 1200d, 300d, "Úkol V2", "U-V2" }, radek.Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+				Assert.Equal(3, dgv.Rows.Count);
+			}
+		}
+
+		[Fact]
+		public void OdstraneniPoPotvrzeniSmazeSouboryAPriNeNechaVse()
+		{
+			string adresar = NovyAdresar();
+			using (MainForm form = OtevriHlavniOkno(adresar))
+			{
+				UlozTriVrty(adresar);
+				Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+				VyberRadky(form, 0, 1);
+
+				Odpovidej(Zavri(DialogResult.No));
+				Klikni(form, "btn_Odstranit");
+				Assert.Equal(3, Directory.GetFiles(adresar, "*.vrt").Length);
+
+				Odpovidej(Zavri(DialogResult.Yes));
+				Klikni(form, "btn_Odstranit");
+				Assert.Single(Directory.GetFiles(adresar, "*.vrt"));
+				Assert.Equal(1, Pole<DataGridView>(form, "dgv_Vrty").Rows.Count);
+			}
+		}
+
+		[Fact]
+		public void ExportXmlZapiseVybraneVrtyDoJednohoSouboru()
+		{
+			string adresar = NovyAdresar();
+			string soubor = Path.Combine(adresar, "export.xml");
+			using (MainForm form = OtevriHlavniOkno(adresar))
+			{
+				UlozTriVrty(adresar);
+				Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+				VyberRadky(form, 0, 1, 2);
+				Odpovidej(VyberSoubor(soubor));
+				Klikni(form, "mi_ExportXml");
+			}
+			XmlDocument xml = new XmlDocument();
+			xml.Load(soubor);
+			var vrty = xml.DocumentElement.ChildNodes.Cast<XmlElement>().ToList();
+			Assert.Equal(new[] { "CVrtHG", "CVrtIG", "CVrtLG" }, vrty.Select(v => v.GetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance")).OrderBy(t => t));
+			Assert.Equal(new[] { "V1", "V2", "V3" }, vrty.Select(v => v["Nazev"].InnerText).OrderBy(n => n));
+		}
+
+		[Fact]
+		public void MoznostiZachovajiAdresarPoOkAZahodiPoStorno()
+		{
+			string adresar = NovyAdresar();
+			string jiny = NovyAdresar();
+			using (MainForm form = OtevriHlavniOkno(adresar))
+			{
+				Odpovidej(f => { Pole<TextBox>(f, "tb_DefaultDirectory").Text = "/nikam"; Klikni(f, "btn_Storno"); });
+				Klikni(form, "mi_Moznosti");
+				Assert.Equal(adresar, AppSettings.Default.DefaultDirectory);
+
+				Odpovidej(f => { Pole<TextBox>(f, "tb_DefaultDirectory").Text = jiny; Klikni(f, "btn_OK"); });
+				Klikni(form, "mi_Moznosti");
+			}
+			AppSettings.Default.Reload();
+			Assert.Equal(jiny, AppSettings.Default.DefaultDirectory);
+			using (MainForm form = new MainForm())
+			{
+				form.Show();
+				Application.DoEvents();
+				Assert.Equal(jiny, Zavolej(form, "GetPathFromNode", Pole<TreeView>(form, "directoryTree").SelectedNode));
+			}
+		}
+
+		[Fact]
+		public void OAplikaciSeOtevreAKonecZavreOkno()
+		{
+			MainForm form = OtevriHlavniOkno(NovyAdresar());
+			Form about = null;
+			Odpovidej(f => { about = f; Klikni(f, "btn_OK"); });
+			Klikni(form, "mi_About");
+			Assert.IsType<frmAbout>(about);
+			Klikni(form, "mi_Konec");
+			Assert.True(form.IsDisposed);
+		}
+
+		[Fact]
+		public void TlacitkaOdpovidajiPoctuVybranychRadku()
+		{
+			string adresar = NovyAdresar();
+			using (MainForm form = OtevriHlavniOkno(adresar))
+			{
+				UlozTriVrty(adresar);
+				Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+				string[] jeden = { "btn_Upravit", "btn_Dokumentace", "mi_ExportXls" };
+				string[] vice = { "btn_Odstranit", "mi_ExportXml", "btn_Mapa" };
+				Func<string, bool> povoleno = n => Pole<object>(form, n) is Button ? Pole<Button>(form, n).Enabled : Pole<ToolStripItem>(form, n).Enabled;
+
+				VyberRadky(form, 1);
+				Assert.All(jeden.Concat(vice), n => Assert.True(povoleno(n), n));
+				VyberRadky(form, 0, 2);
+				Assert.All(jeden, n => Assert.False(povoleno(n), n));
+				Assert.All(vice, n => Assert.True(povoleno(n), n));
+				VyberRadky(form);
+				Assert.All(jeden.Concat(vice), n => Assert.False(povoleno(n), n));
+			}
+		}
+	}
+}
