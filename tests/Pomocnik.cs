@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -36,7 +37,7 @@ namespace Vrtoch.Tests
 		/// <summary>Výjimka z obsluhy zpráv okna (Mono by jinak ukončil aplikaci) shodí test</summary>
 		public static void HlidejChyby()
 		{
-			if (_chybaUi == null) Application.ThreadException += (s, e) => _chybaUi = e.Exception;
+			if (_chybaUi == null) Application.ThreadException += (s, e) => { _chybaUi = e.Exception; Console.Error.WriteLine("CHYBA " + e.Exception); };
 			Exception chyba = _chybaUi;
 			_chybaUi = new Exception("zadna");
 			if (chyba != null && chyba.Message != "zadna") throw new Exception("Chyba v okně", chyba);
@@ -47,7 +48,13 @@ namespace Vrtoch.Tests
 			HlidejChyby();
 			object o = Pole<object>(form, tlacitko);
 			if (o is ToolStripItem) ((ToolStripItem)o).PerformClick();
-			else ((Button)o).PerformClick();
+			else
+			{
+				// jako uživatel: nejdřív přepne na záložku, kde tlačítko je
+				for (Control c = (Control)o; c != null; c = c.Parent)
+					if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+				((Button)o).PerformClick();
+			}
 			HlidejChyby();
 		}
 
@@ -59,18 +66,25 @@ namespace Vrtoch.Tests
 		public static void Odpovidej(params Action<Form>[] kroky)
 		{
 			if (_timer != null) _timer.Stop();
-			Queue<Action<Form>> fronta = new Queue<Action<Form>>(kroky);
-			HashSet<Form> hotove = new HashSet<Form>();
+			Hlidej(new Queue<Action<Form>>(kroky), new HashSet<Form>());
+		}
+
+		/// <summary>
+		/// Časovač čeká na další dialog. Mono nespustí časovač znovu, dokud běží jeho obsluha, proto
+		/// před krokem (který může otevřít vnořený dialog) hlídá zbytek fronty nový časovač.
+		/// </summary>
+		private static void Hlidej(Queue<Action<Form>> fronta, HashSet<Form> hotove)
+		{
 			Timer timer = _timer = new Timer { Interval = 150 };
 			timer.Tick += delegate
 			{
 				Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !hotove.Contains(x));
 				if (f == null) return;
+				timer.Stop();
 				hotove.Add(f);
-				if (fronta.Count == 0) { timer.Stop(); return; }
 				Action<Form> krok = fronta.Dequeue();
+				if (fronta.Count > 0) Hlidej(fronta, hotove);
 				krok(f);
-				if (fronta.Count == 0) timer.Stop();
 			};
 			timer.Start();
 		}
@@ -79,6 +93,18 @@ namespace Vrtoch.Tests
 		public static Action<Form> Zavri(DialogResult vysledek)
 		{
 			return f => f.DialogResult = vysledek;
+		}
+
+		/// <summary>Vyplní prvek jako uživatel: přejde na něj a zadá hodnotu (vazba se zapíše při odchodu)</summary>
+		public static void Napis(Form f, string prvek, object hodnota)
+		{
+			Control c = Pole<Control>(f, prvek);
+			for (Control r = c; r != null; r = r.Parent)
+				if (r is TabPage) ((TabControl)r.Parent).SelectedTab = (TabPage)r;
+			c.Focus();
+			if (c is NumericUpDown) ((NumericUpDown)c).Value = Convert.ToDecimal(hodnota);
+			else if (c is CheckBox) ((CheckBox)c).Checked = (bool)hodnota;
+			else c.Text = (string)hodnota;
 		}
 
 		public static IEnumerable<Control> Prvky(Control c)
@@ -115,6 +141,48 @@ namespace Vrtoch.Tests
 			vrt.Petrografie.Add(p);
 			vrt.UlozSe();
 			return vrt;
+		}
+
+		/// <summary>Přidá vrtu druhou vrstvu a data jeho druhu</summary>
+		public static void DoplnData(CVrt vrt)
+		{
+			CPetrografie p = vrt.CreatePetrografie();
+			p.Hloubka = 9;
+			p.Popis = "pískovec";
+			vrt.Petrografie.Add(p);
+			if (vrt is CVrtIG)
+			{
+				((CVrtIG)vrt).Vzorkovani.Add(new CVzorkovaniIG((CVrtIG)vrt) { Hloubka = 3, Popis = "J1" });
+				((CPetrografieIG)p).Sloupec2 = "F4";
+			}
+			if (vrt is CVrtLG)
+			{
+				CVrtLG lg = (CVrtLG)vrt;
+				lg.MaVyhodnoceni2 = true;
+				lg.Navrty.Add(new CNavrt(lg) { Hloubka = 5, VynosJadra = 80 });
+				lg.Vzorkovani.Add(new CVzorkovaniLG(lg) { HloubkaOd = 1, HloubkaDo = 4, Vyhodnoceni = "A", Vyhodnoceni2 = "B" });
+				lg.Vypocty.Add(new CVypocet(lg) { Hloubka = 6, Vypocet = "bilanční", Znazorneni = CVypocet.VypocetZnazorneni.Dvojita });
+			}
+			if (vrt is CVrtHG)
+			{
+				((CVrtHG)vrt).Perforace.Add(new CPerforace((CVrtHG)vrt) { HloubkaOd = 3, HloubkaDo = 7 });
+				vrt.MaHladinuNarazenou = true;
+				vrt.HladinaVodyNarazena = 2.5;
+			}
+			vrt.UlozSe();
+		}
+
+		/// <summary>Obrázek obsahuje aspoň jeden tmavý bod</summary>
+		public static bool MaKresbu(Image obrazek)
+		{
+			Bitmap b = (Bitmap)obrazek;
+			for (int x = 0; x < b.Width; x++)
+				for (int y = 0; y < b.Height; y++)
+				{
+					Color c = b.GetPixel(x, y);
+					if (c.A > 0 && c.R + c.G + c.B < 200) return true;
+				}
+			return false;
 		}
 
 		/// <summary>V adresáři uloží vrty IG, LG a HG</summary>
