@@ -17,6 +17,17 @@ namespace Vrtoch.Tests
 	/// </summary>
 	static class Pomocnik
 	{
+		/// <summary>
+		/// Program čte logo vedle spustitelného souboru; v testech je jím hostitel testů, tak se
+		/// logo z výstupu programu doplní i tam.
+		/// </summary>
+		static Pomocnik()
+		{
+			string logo = Path.Combine(Application.StartupPath, "images", "logo.png");
+			Directory.CreateDirectory(Path.GetDirectoryName(logo));
+			if (!File.Exists(logo)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "logo.png"), logo);
+		}
+
 		public static T Pole<T>(object o, string nazev)
 		{
 			for (Type t = o.GetType(); t != null; t = t.BaseType)

@@ -1,0 +1,56 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static Vrtoch.Tests.Pomocnik;
+
+namespace Vrtoch.Tests
+{
+	public class DokumentaceTests
+	{
+		private static int CervenychBodu(Bitmap b)
+		{
+			int n = 0;
+			for (int x = 0; x < b.Width; x += 2)
+				for (int y = 0; y < b.Height; y += 2)
+				{
+					Color c = b.GetPixel(x, y);
+					if (c.R > 200 && c.G < 80 && c.B < 80) n++;
+				}
+			return n;
+		}
+
+		[Fact]
+		public void DokumentaceUkazeListKazdehoDruhuSVodoznakemJenBezLicence()
+		{
+			string adresar = NovyAdresar();
+			MainForm.License = new RuntimeLicense(typeof(MainForm)) { State = LicenseState.OK };
+			UlozTriVrty(adresar);
+			foreach (CVrt v in CVrt.NactiVrty(adresar)) DoplnData(v);
+			foreach (bool licence in new[] { false, true })
+				using (MainForm form = OtevriHlavniOkno(adresar, licence))
+				{
+					for (int i = 0; i < 3; i++)
+					{
+						VyberRadky(form, i);
+						CVrt vrt = (CVrt)Pole<BindingSource>(form, "bsrc_Vrty").Current;
+						Klikni(form, "btn_Dokumentace");
+						using (frmVrtDokumentace dok = Application.OpenForms.OfType<frmVrtDokumentace>().Single())
+						{
+							Bitmap list = (Bitmap)Pole<PictureBox>(dok, "pbx_Dokumentace").Image;
+							using (Graphics g = Graphics.FromImage(new Bitmap(1, 1)))
+							{
+								float hustota = g.DpiX / 25.4f;
+								Assert.Equal((int)(175 * hustota) + 1, list.Width);
+								Assert.Equal((int)(vrt.GetHeight(g) * hustota) + 1, list.Height);
+							}
+							Assert.True(MaKresbu(list));
+							Assert.Equal(!licence, CervenychBodu(list) > 50);
+							Assert.True(Pole<Panel>(dok, "pnl_List").AutoScroll);
+						}
+					}
+				}
+		}
+	}
+}
