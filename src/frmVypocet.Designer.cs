@@ -131,6 +131,7 @@ namespace Vrtoch {
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Výpočet";
+            this.Load += new System.EventHandler(this.FrmVypocetLoad);
             ((System.ComponentModel.ISupportInitialize)(this.nud_Hloubka)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsrc_Vypocet)).EndInit();
             this.ResumeLayout(false);

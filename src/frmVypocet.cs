@@ -13,13 +13,23 @@ namespace Vrtoch
 			InitializeComponent();
 		}
 
+		private CVypocet _vypocet;
+
 		/// <summary>
 		/// Editovaný objekt; dialog jej mění přímo, Storno vrací volající
 		/// </summary>
 		public CVypocet Vypocet
 		{
-			get { return (CVypocet)bsrc_Vypocet.DataSource; }
-			set { bsrc_Vypocet.DataSource = value; }
+			get { return _vypocet; }
+			set { _vypocet = value; }
+		}
+
+		/// <summary>
+		/// Naváže výpočet až po naplnění nabídky znázornění, jinak by ji nabídka přepsala první položkou
+		/// </summary>
+		private void FrmVypocetLoad(object sender, EventArgs e)
+		{
+			bsrc_Vypocet.DataSource = _vypocet;
 		}
 
 		/// <summary>

@@ -176,13 +176,16 @@ namespace Vrtoch.Tests
 						Napis(vrt, "tb_Ukol", "jiný úkol");
 						Pole<DataGridView>(vrt, "dgv_Petrografie").Rows[0].Selected = true;
 						Klikni(vrt, "btn_PetrografieUpravit");
+						Klikni(vrt, "btn_Vypocet_Upravit");
 						Klikni(vrt, "btn_OK");
 					},
-					p => { Napis(p, "nud_Hloubka", 2); Klikni(p, "btn_OK"); });
+					p => { Napis(p, "nud_Hloubka", 2); Klikni(p, "btn_OK"); },
+					v => Klikni(v, "btn_OK"));
 				Klikni(form, "btn_Upravit");
 				lg = (CVrtLG)CVrt.NactiVrty(adresar).Single();
 				Assert.Equal("jiný úkol", lg.UkolNazev);
 				Assert.Equal(new[] { 2f, 9f }, lg.Petrografie.Select(p => p.Hloubka));
+				Assert.Equal(CVypocet.VypocetZnazorneni.Dvojita, lg.Vypocty.Single().Znazorneni);
 			}
 		}
 
