@@ -100,6 +100,12 @@ namespace Vrtoch.Tests
 			timer.Start();
 		}
 
+		/// <summary>Text zprávy MessageBoxu (formulář Mono jej drží v poli msgbox_text)</summary>
+		public static string Zprava(Form f)
+		{
+			return Pole<string>(f, "msgbox_text");
+		}
+
 		/// <summary>Zavře dialog (např. MessageBox) s daným výsledkem</summary>
 		public static Action<Form> Zavri(DialogResult vysledek)
 		{
