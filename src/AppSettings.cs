@@ -28,5 +28,41 @@ namespace Vrtoch
 			get { return (string)this["SVGFontFamily"]; }
 			set { this["SVGFontFamily"] = value; }
 		}
+
+		/// <summary>Zdrojový adresář posledního importu</summary>
+		[UserScopedSetting]
+		[DefaultSettingValue("")]
+		public string ImportSourceDirectory
+		{
+			get { return (string)this["ImportSourceDirectory"]; }
+			set { this["ImportSourceDirectory"] = value; }
+		}
+
+		/// <summary>Cílový adresář posledního importu</summary>
+		[UserScopedSetting]
+		[DefaultSettingValue("")]
+		public string ImportTargetDirectory
+		{
+			get { return (string)this["ImportTargetDirectory"]; }
+			set { this["ImportTargetDirectory"] = value; }
+		}
+
+		/// <summary>Import včetně podadresářů</summary>
+		[UserScopedSetting]
+		[DefaultSettingValue("False")]
+		public bool ImportRecursive
+		{
+			get { return (bool)this["ImportRecursive"]; }
+			set { this["ImportRecursive"] = value; }
+		}
+
+		/// <summary>Import vytvoří v cíli strukturu zdrojových adresářů</summary>
+		[UserScopedSetting]
+		[DefaultSettingValue("False")]
+		public bool ImportCreateTargetStructure
+		{
+			get { return (bool)this["ImportCreateTargetStructure"]; }
+			set { this["ImportCreateTargetStructure"] = value; }
+		}
 	}
 }
