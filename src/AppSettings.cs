@@ -64,5 +64,14 @@ namespace Vrtoch
 			get { return (bool)this["ImportCreateTargetStructure"]; }
 			set { this["ImportCreateTargetStructure"] = value; }
 		}
+
+		/// <summary>Adresa registrační služby</summary>
+		[UserScopedSetting]
+		[DefaultSettingValue("http://www.zenrerel.example/produkty/vrtoch/VrtochService.asmx")]
+		public string VrtochServiceUrl
+		{
+			get { return (string)this["VrtochServiceUrl"]; }
+			set { this["VrtochServiceUrl"] = value; }
+		}
 	}
 }
