@@ -9,25 +9,12 @@ namespace Vrtoch.Tests
 {
 	public class DokumentaceTests
 	{
-		private static int CervenychBodu(Bitmap b)
-		{
-			int n = 0;
-			for (int x = 0; x < b.Width; x += 2)
-				for (int y = 0; y < b.Height; y += 2)
-				{
-					Color c = b.GetPixel(x, y);
-					if (c.R > 200 && c.G < 80 && c.B < 80) n++;
-				}
-			return n;
-		}
-
 		[Fact]
 		public void DokumentaceUkazeListKazdehoDruhuSVodoznakemJenBezLicence()
 		{
 			string adresar = NovyAdresar();
 			MainForm.License = new RuntimeLicense(typeof(MainForm)) { State = LicenseState.OK };
-			UlozTriVrty(adresar);
-			foreach (CVrt v in CVrt.NactiVrty(adresar)) DoplnData(v);
+			UlozTriVrty(adresar, sDaty: true);
 			foreach (bool licence in new[] { false, true })
 				using (MainForm form = OtevriHlavniOkno(adresar, licence))
 				{
@@ -46,7 +33,7 @@ namespace Vrtoch.Tests
 								Assert.Equal((int)(vrt.GetHeight(g) * hustota) + 1, list.Height);
 							}
 							Assert.True(MaKresbu(list));
-							Assert.Equal(!licence, CervenychBodu(list) > 50);
+							Assert.Equal(!licence, Bodu(list, c => c.R > 200 && c.G < 80 && c.B < 80) > 50);
 							Assert.True(Pole<Panel>(dok, "pnl_List").AutoScroll);
 						}
 					}

@@ -141,7 +141,7 @@ namespace Vrtoch.Tests
 			using (MainForm form = OtevriHlavniOkno(adresar))
 			{
 				DoplnData(UlozVrt(new CVrtLG(adresar), "L", 1));
-				Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+				ObnovSeznam(form);
 				VyberRadky(form, 0);
 
 				Odpovidej(
@@ -195,9 +195,8 @@ namespace Vrtoch.Tests
 			string adresar = NovyAdresar();
 			using (MainForm form = OtevriHlavniOkno(adresar))
 			{
-				UlozTriVrty(adresar);
-				foreach (CVrt v in CVrt.NactiVrty(adresar)) DoplnData(v);
-				Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+				UlozTriVrty(adresar, sDaty: true);
+				ObnovSeznam(form);
 				for (int i = 0; i < 3; i++)
 				{
 					VyberRadky(form, i);

@@ -16,9 +16,8 @@ namespace Vrtoch.Tests
 			string adresar = NovyAdresar();
 			using (MainForm form = OtevriHlavniOkno(adresar))
 			{
-				UlozTriVrty(adresar);
-				foreach (CVrt v in CVrt.NactiVrty(adresar)) DoplnData(v);
-				Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+				UlozTriVrty(adresar, sDaty: true);
+				ObnovSeznam(form);
 				var ocekavane = new[] {
 					new { Nazev = "V1", List = "Vzorkování", Data = "J1" },
 					new { Nazev = "V2", List = "Výpočty", Data = "Dvojita" },

@@ -59,7 +59,7 @@ namespace Vrtoch.Tests
 			using (MainForm form = OtevriHlavniOkno(adresar))
 			{
 				UlozTriVrty(adresar);
-				Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+				ObnovSeznam(form);
 				VyberRadky(form, 0, 1);
 
 				Odpovidej(Zavri(DialogResult.No));
@@ -81,7 +81,7 @@ namespace Vrtoch.Tests
 			using (MainForm form = OtevriHlavniOkno(adresar))
 			{
 				UlozTriVrty(adresar);
-				Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+				ObnovSeznam(form);
 				VyberRadky(form, 0, 1, 2);
 				Odpovidej(VyberSoubor(soubor));
 				Klikni(form, "mi_ExportXml");
@@ -136,7 +136,7 @@ namespace Vrtoch.Tests
 			using (MainForm form = OtevriHlavniOkno(adresar))
 			{
 				UlozTriVrty(adresar);
-				Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+				ObnovSeznam(form);
 				string[] jeden = { "btn_Upravit", "btn_Dokumentace", "mi_ExportXls" };
 				string[] vice = { "btn_Odstranit", "mi_ExportXml", "btn_Mapa" };
 				Func<string, bool> povoleno = n => Pole<object>(form, n) is Button ? Pole<Button>(form, n).Enabled : Pole<ToolStripItem>(form, n).Enabled;

@@ -32,7 +32,7 @@ namespace Vrtoch.Tests
 				v.Petrografie[1].Profil = Profil<CProfilTexturovy>("T", "_textura", textura);
 				v.UlozSe();
 			}
-			Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+			ObnovSeznam(form);
 			VyberRadky(form, 0, 1, 2);
 			Klikni(form, "btn_Mapa");
 			Cekej();
@@ -51,18 +51,6 @@ namespace Vrtoch.Tests
 			return Pole<ListBox>(mapa, "lbx_VrtyVRezu").Items.Cast<CVrt>().Select(v => v.Nazev).ToArray();
 		}
 
-		private static int Zelenych(Bitmap b)
-		{
-			int n = 0;
-			for (int x = 0; x < b.Width; x++)
-				for (int y = 0; y < b.Height; y++)
-				{
-					Color c = b.GetPixel(x, y);
-					if (c.G > 100 && c.R < 60 && c.B < 60) n++;
-				}
-			return n;
-		}
-
 		[Fact]
 		public void MapaUkazeZnackyARezSeSestavuje()
 		{
@@ -74,12 +62,12 @@ namespace Vrtoch.Tests
 				Assert.Equal(3, znacky.Count);
 				Assert.Equal(3, znacky.Select(z => ((Bitmap)z.Image).GetPixel(5, 5).ToArgb()).Distinct().Count());
 				Assert.False(Pole<Button>(mapa, "btn_ZobrazitRez").Enabled);
-				Assert.Equal(0, Zelenych((Bitmap)Pole<PictureBox>(mapa, "pbx_Mapa").Image));
+				Assert.Equal(0, Bodu(Pole<PictureBox>(mapa, "pbx_Mapa").Image, c => c.G > 100 && c.R < 60 && c.B < 60));
 
 				PridejDoRezu(mapa, "V1");
 				PridejDoRezu(mapa, "V3");
 				Assert.True(Pole<Button>(mapa, "btn_ZobrazitRez").Enabled);
-				Assert.True(Zelenych((Bitmap)Pole<PictureBox>(mapa, "pbx_Mapa").Image) > 20);
+				Assert.True(Bodu(Pole<PictureBox>(mapa, "pbx_Mapa").Image, c => c.G > 100 && c.R < 60 && c.B < 60) > 20);
 
 				PridejDoRezu(mapa, "V2");
 				Assert.Equal(new[] { "V1", "V3", "V2" }, Rez(mapa));

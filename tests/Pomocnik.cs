@@ -189,25 +189,35 @@ namespace Vrtoch.Tests
 			vrt.UlozSe();
 		}
 
+		/// <summary>Počet bodů obrázku dané barvy</summary>
+		public static int Bodu(Image obrazek, Func<Color, bool> barva)
+		{
+			Bitmap b = (Bitmap)obrazek;
+			int n = 0;
+			for (int x = 0; x < b.Width; x++)
+				for (int y = 0; y < b.Height; y++)
+					if (barva(b.GetPixel(x, y))) n++;
+			return n;
+		}
+
 		/// <summary>Obrázek obsahuje aspoň jeden tmavý bod</summary>
 		public static bool MaKresbu(Image obrazek)
 		{
-			Bitmap b = (Bitmap)obrazek;
-			for (int x = 0; x < b.Width; x++)
-				for (int y = 0; y < b.Height; y++)
-				{
-					Color c = b.GetPixel(x, y);
-					if (c.A > 0 && c.R + c.G + c.B < 200) return true;
-				}
-			return false;
+			return Bodu(obrazek, c => c.A > 0 && c.R + c.G + c.B < 200) > 0;
 		}
 
-		/// <summary>V adresáři uloží vrty IG, LG a HG</summary>
-		public static void UlozTriVrty(string adresar)
+		/// <summary>Znovu načte seznam vrtů vybraného adresáře, jako po výběru ve stromu</summary>
+		public static void ObnovSeznam(MainForm form)
 		{
-			UlozVrt(new CVrtIG(adresar), "V1", 100);
-			UlozVrt(new CVrtLG(adresar), "V2", 200);
-			UlozVrt(new CVrtHG(adresar), "V3", 300);
+			Zavolej(form, "DirectoryTreeAfterSelect", null, new TreeViewEventArgs(Pole<TreeView>(form, "directoryTree").SelectedNode));
+		}
+
+		/// <summary>V adresáři uloží vrty IG, LG a HG, případně i s daty jejich druhu</summary>
+		public static void UlozTriVrty(string adresar, bool sDaty = false)
+		{
+			CVrt[] vrty = { UlozVrt(new CVrtIG(adresar), "V1", 100), UlozVrt(new CVrtLG(adresar), "V2", 200), UlozVrt(new CVrtHG(adresar), "V3", 300) };
+			if (sDaty)
+				foreach (CVrt v in vrty) DoplnData(v);
 		}
 
 		public static void VyberRadky(MainForm form, params int[] radky)
