@@ -11,6 +11,17 @@ namespace Vrtoch
 
 		public static AppSettings Default { get { return _default; } }
 
+		/// <summary>
+		/// Mono ukládá nastavení s výchozí hodnotou, která se nezměnila, jako prázdná; proto se před
+		/// uložením každé nastaví znovu
+		/// </summary>
+		public override void Save()
+		{
+			foreach (SettingsProperty vlastnost in Properties)
+				this[vlastnost.Name] = this[vlastnost.Name];
+			base.Save();
+		}
+
 		/// <summary>Adresář otevřený po startu</summary>
 		[UserScopedSetting]
 		[DefaultSettingValue("/")]

@@ -98,6 +98,7 @@ namespace Vrtoch.Tests
 		{
 			string adresar = NovyAdresar();
 			string jiny = NovyAdresar();
+			string pismo = AppSettings.Default.SVGFontFamily;
 			using (MainForm form = OtevriHlavniOkno(adresar))
 			{
 				Odpovidej(f => { Pole<TextBox>(f, "tb_DefaultDirectory").Text = "/nikam"; Klikni(f, "btn_Storno"); });
@@ -109,6 +110,8 @@ namespace Vrtoch.Tests
 			}
 			AppSettings.Default.Reload();
 			Assert.Equal(jiny, AppSettings.Default.DefaultDirectory);
+			Assert.NotEmpty(pismo);
+			Assert.Equal(pismo, AppSettings.Default.SVGFontFamily);
 			using (MainForm form = new MainForm())
 			{
 				form.Show();
