@@ -44,14 +44,19 @@ namespace Vrtoch.Tests
 		}
 
 		private static Exception _chybaUi;
+		private static bool _hlidano;
 
-		/// <summary>Výjimka z obsluhy zpráv okna (Mono by jinak ukončil aplikaci) shodí test</summary>
+		/// <summary>Výjimka z obsluhy zpráv okna nebo z kroku dialogu (Mono by jinak ukončil aplikaci) shodí test</summary>
 		public static void HlidejChyby()
 		{
-			if (_chybaUi == null) Application.ThreadException += (s, e) => { _chybaUi = e.Exception; Console.Error.WriteLine("CHYBA " + e.Exception); };
+			if (!_hlidano)
+			{
+				_hlidano = true;
+				Application.ThreadException += (s, e) => { _chybaUi = e.Exception; Console.Error.WriteLine("CHYBA " + e.Exception); };
+			}
 			Exception chyba = _chybaUi;
-			_chybaUi = new Exception("zadna");
-			if (chyba != null && chyba.Message != "zadna") throw new Exception("Chyba v okně", chyba);
+			_chybaUi = null;
+			if (chyba != null) throw new Exception("Chyba v okně", chyba);
 		}
 
 		public static void Klikni(object form, string tlacitko)
@@ -95,7 +100,16 @@ namespace Vrtoch.Tests
 				hotove.Add(f);
 				Action<Form> krok = fronta.Dequeue();
 				if (fronta.Count > 0) Hlidej(fronta, hotove);
-				krok(f);
+				try
+				{
+					krok(f);
+				}
+				catch (Exception e)
+				{
+					// dialog se zavře, aby test nečekal věčně, a chyba jej shodí
+					_chybaUi = e;
+					f.DialogResult = DialogResult.Cancel;
+				}
 			};
 			timer.Start();
 		}
