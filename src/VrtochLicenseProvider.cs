@@ -25,6 +25,28 @@ namespace Vrtoch
 		/// <param name="instance">Instanz der lizenzierten Klasse, für die Exception</param>
 		/// <param name="allowExceptions">Soll eine exception geworfen werdne wenn keine Lizenz da ist?</param>
 		/// <returns>Lizenz mit ihrem Zustand</returns>
+		/// <summary>
+		/// ID procesoru, ke kterému se váže licence (čte jej i registrace)
+		/// </summary>
+		internal static string DejIdProcesoru()
+		{
+			String rProcId = string.Empty;
+
+			// Aktuele CPU ProzessorID holen
+			ManagementClass mc = new ManagementClass("Win32_Processor");
+			ManagementObjectCollection moc = mc.GetInstances();
+
+			foreach (ManagementObject o in moc)
+			{
+				if (string.IsNullOrEmpty(rProcId))
+					// Die ProzessorID auslesen
+					rProcId = o.Properties["ProcessorId"].Value.ToString();
+			}
+			moc.Dispose();
+			mc.Dispose();
+			return rProcId;
+		}
+
 		public override License GetLicense(LicenseContext context, Type type, Object instance, bool allowExceptions)
 		{
 			RuntimeLicense license = new RuntimeLicense(type);
@@ -50,20 +72,7 @@ namespace Vrtoch
 					// Wenn die Datei vorhanden ist, dann gehts die Prüfung los
 					if (licFiles != null && licFiles.Length > 0)
 					{
-						String rProcId = string.Empty;
-
-						// Aktuele CPU ProzessorID holen
-						ManagementClass mc = new ManagementClass("Win32_Processor");
-						ManagementObjectCollection moc = mc.GetInstances();
-
-						foreach (ManagementObject o in moc)
-						{
-							if (string.IsNullOrEmpty(rProcId))
-								// Die ProzessorID auslesen
-								rProcId = o.Properties["ProcessorId"].Value.ToString();
-						}
-						moc.Dispose();
-						mc.Dispose();
+						String rProcId = DejIdProcesoru();
 
 						// Die Datei vrtoch.Full.dat wird zum Lesen (FileMode.Open) geöffnet
 						IsolatedStorageFileStream isfsLicense = new IsolatedStorageFileStream("vrtoch.Full.dat", FileMode.Open, storeMachine);

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.IO.IsolatedStorage;
-using System.Management;
 using System.Windows.Forms;
 
 namespace Vrtoch
@@ -16,22 +15,7 @@ namespace Vrtoch
 		public frmObjednavkaLicence()
 		{
 			InitializeComponent();
-			tb_Identifikator.Text = DejIdProcesoru();
-		}
-
-		private static string DejIdProcesoru()
-		{
-			string id = string.Empty;
-			using (ManagementClass mc = new ManagementClass("Win32_Processor"))
-			using (ManagementObjectCollection moc = mc.GetInstances())
-			{
-				foreach (ManagementObject o in moc)
-				{
-					if (string.IsNullOrEmpty(id))
-						id = o.Properties["ProcessorId"].Value.ToString();
-				}
-			}
-			return id;
+			tb_Identifikator.Text = VrtochLicenseProvider.DejIdProcesoru();
 		}
 
 		private void Btn_OdeslatClick(object sender, EventArgs e)
