@@ -59,6 +59,13 @@ namespace Vrtoch.Tests
 			if (chyba != null) throw new Exception("Chyba v okně", chyba);
 		}
 
+		/// <summary>Jako uživatel: přepne na záložky, na kterých prvek leží</summary>
+		private static void UkazZalozku(Control prvek)
+		{
+			for (Control c = prvek; c != null; c = c.Parent)
+				if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+		}
+
 		public static void Klikni(object form, string tlacitko)
 		{
 			HlidejChyby();
@@ -66,9 +73,7 @@ namespace Vrtoch.Tests
 			if (o is ToolStripItem) ((ToolStripItem)o).PerformClick();
 			else
 			{
-				// jako uživatel: nejdřív přepne na záložku, kde tlačítko je
-				for (Control c = (Control)o; c != null; c = c.Parent)
-					if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+				UkazZalozku((Control)o);
 				((Button)o).PerformClick();
 			}
 			HlidejChyby();
@@ -130,8 +135,7 @@ namespace Vrtoch.Tests
 		public static void Napis(Form f, string prvek, object hodnota)
 		{
 			Control c = Pole<Control>(f, prvek);
-			for (Control r = c; r != null; r = r.Parent)
-				if (r is TabPage) ((TabControl)r.Parent).SelectedTab = (TabPage)r;
+			UkazZalozku(c);
 			c.Focus();
 			if (c is NumericUpDown) ((NumericUpDown)c).Value = Convert.ToDecimal(hodnota);
 			else if (c is CheckBox) ((CheckBox)c).Checked = (bool)hodnota;
