@@ -16,16 +16,6 @@ namespace Vrtoch
 	public class VrtochLicenseProvider : LicenseProvider
 	{
 		/// <summary>
-		/// Liefert die Lizenz zur Laufzeit.
-		/// Die Lizenzdatei muss zur ProzessorID passen und das Programm darf
-		/// nicht später als ein Jahr nach ihrer Erstellung freigegeben worden sein.
-		/// </summary>
-		/// <param name="context">Context</param>
-		/// <param name="type">Typ der Lizenzierten Klasse (z.B. ProfilManager)</param>
-		/// <param name="instance">Instanz der lizenzierten Klasse, für die Exception</param>
-		/// <param name="allowExceptions">Soll eine exception geworfen werdne wenn keine Lizenz da ist?</param>
-		/// <returns>Lizenz mit ihrem Zustand</returns>
-		/// <summary>
 		/// ID procesoru, ke kterému se váže licence (čte jej i registrace)
 		/// </summary>
 		internal static string DejIdProcesoru()
@@ -47,6 +37,16 @@ namespace Vrtoch
 			return rProcId;
 		}
 
+		/// <summary>
+		/// Liefert die Lizenz zur Laufzeit.
+		/// Die Lizenzdatei muss zur ProzessorID passen und das Programm darf
+		/// nicht später als ein Jahr nach ihrer Erstellung freigegeben worden sein.
+		/// </summary>
+		/// <param name="context">Context</param>
+		/// <param name="type">Typ der Lizenzierten Klasse (z.B. ProfilManager)</param>
+		/// <param name="instance">Instanz der lizenzierten Klasse, für die Exception</param>
+		/// <param name="allowExceptions">Soll eine exception geworfen werdne wenn keine Lizenz da ist?</param>
+		/// <returns>Lizenz mit ihrem Zustand</returns>
 		public override License GetLicense(LicenseContext context, Type type, Object instance, bool allowExceptions)
 		{
 			RuntimeLicense license = new RuntimeLicense(type);
