@@ -77,11 +77,10 @@ namespace Vrtoch
 			 p.Tag = v;
 			 p.MouseUp += Pbx_VrtMouseUp;
 			 p.DoubleClick += pbx_DoubleClick;
-			 // Y grows to the left and X grows downward. Subtracting half the marker size centres
-			 // it on the point. AutoSize sets that size only after Image is assigned, so this must
-			 // come after it.
-			 p.Left = (int)((maxY - v.Y) / scale + 10 * pixel2MM - p.Width / 2);
-			 p.Top = (int)((v.X - minX) / scale + 10 * pixel2MM - p.Height / 2);
+			 // Y grows to the left and X grows downward. Subtracting half the marker image's size
+			 // centres it on the point (under Mono the AutoSize box still has its default size here).
+			 p.Left = (int)((maxY - v.Y) / scale + 10 * pixel2MM - p.Image.Width / 2);
+			 p.Top = (int)((v.X - minX) / scale + 10 * pixel2MM - p.Image.Height / 2);
 			 pbx_Mapa.Controls.Add(p);
 			 //nápověda
 			 tip.SetToolTip(p, string.Format("Y: {1:n2}{0}X: {2:n2}{0}Úkol: {3}", Environment.NewLine, v.Y, v.X, v.UkolNazev));

@@ -62,12 +62,17 @@ namespace Vrtoch.Tests
 				Assert.Equal(3, znacky.Count);
 				Assert.Equal(3, znacky.Select(z => ((Bitmap)z.Image).GetPixel(5, 5).ToArgb()).Distinct().Count());
 				Assert.False(Pole<Button>(mapa, "btn_ZobrazitRez").Enabled);
-				Assert.Equal(0, Bodu(Pole<PictureBox>(mapa, "pbx_Mapa").Image, c => c.G > 100 && c.R < 60 && c.B < 60));
+				Func<Color, bool> zelena = c => c.G > 100 && c.R < 60 && c.B < 60;
+				Assert.Equal(0, Bodu(Pole<PictureBox>(mapa, "pbx_Mapa").Image, zelena));
 
 				PridejDoRezu(mapa, "V1");
 				PridejDoRezu(mapa, "V3");
 				Assert.True(Pole<Button>(mapa, "btn_ZobrazitRez").Enabled);
-				Assert.True(Bodu(Pole<PictureBox>(mapa, "pbx_Mapa").Image, c => c.G > 100 && c.R < 60 && c.B < 60) > 20);
+				Bitmap obrazek = (Bitmap)Pole<PictureBox>(mapa, "pbx_Mapa").Image;
+				Assert.True(Bodu(obrazek, zelena) > 20);
+				// značka leží středem na svém bodě, kde končí čára řezu
+				foreach (PictureBox z in znacky.Where(z => ((CVrt)z.Tag).Nazev != "V2"))
+					Assert.Contains(Enumerable.Range(0, 25), i => zelena(obrazek.GetPixel(z.Left + z.Width / 2 + i % 5 - 2, z.Top + z.Height / 2 + i / 5 - 2)));
 
 				PridejDoRezu(mapa, "V2");
 				Assert.Equal(new[] { "V1", "V3", "V2" }, Rez(mapa));
