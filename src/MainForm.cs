@@ -632,7 +632,7 @@ namespace Vrtoch {
 			// 
 			// bsrc_Vrty
 			// 
-			this.bsrc_Vrty.DataSource = new SeznamVrtu();
+			this.bsrc_Vrty.DataSource = new Seznam<CVrt>();
 			// 
 			// panel2
 			// 

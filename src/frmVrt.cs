@@ -24,7 +24,7 @@ namespace Vrtoch
                 // type.
                 bsrc_Vrt.DataSource = value;
 
-                bsrc_Petrografie.DataSource = value.Petrografie;
+                bsrc_Petrografie.DataSource = new Seznam<CPetrografie>(value.Petrografie);
 
                 // Only the binding source and panel matching the runtime type get data. The other
                 // type-specific sources keep their design-time type, and their panels stay hidden

@@ -15,6 +15,10 @@ namespace Vrtoch.Tests
 		{
 			return f =>
 			{
+				// dialog ukáže všechny své prvky, každý zvlášť
+				var prvky = f.Controls.Cast<Control>().ToList();
+				Assert.All(prvky, c => Assert.True(f.ClientRectangle.Contains(c.Bounds), c.Name));
+				Assert.DoesNotContain(prvky, a => prvky.Any(b => a != b && a.Bounds.IntersectsWith(b.Bounds)));
 				Napis(f, "nud_Hloubka", hloubka);
 				Napis(f, "tb_Popis", popis);
 				Napis(f, "tb_Stratigrafie", "kvartér");
@@ -32,6 +36,7 @@ namespace Vrtoch.Tests
 			using (MainForm form = OtevriHlavniOkno(adresar))
 			{
 				ColorDialog cd = null;
+				string[] vrstvy = null;
 				for (int pokus = 0; pokus < 2; pokus++)
 				{
 					Odpovidej(
@@ -44,6 +49,7 @@ namespace Vrtoch.Tests
 							Klikni(vrt, "btn_PetrografiePridat");
 							Klikni(vrt, "btn_VzorkovaniIG_Pridat");
 							Klikni(vrt, "btn_VzorkovaniIG_Pridat");
+							vrstvy = Pole<DataGridView>(vrt, "dgv_Petrografie").Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
 							Klikni(vrt, "btn_OK");
 						},
 						NovaVrstva(6, "písek jemný", "A", p => Klikni(p, "btn_NovyBarevny")),
@@ -56,6 +62,8 @@ namespace Vrtoch.Tests
 				}
 				Assert.True(File.Exists(Path.Combine(adresar, "IG-1.vrt")));
 				Assert.True(File.Exists(Path.Combine(adresar, "IG-1_1.vrt")));
+				// mřížka vrstev ukazuje pod Hloubka, Profil a Popis jejich hodnoty, ne sloupce IG
+				Assert.Equal(new[] { "2||hlína", "6|PI|písek jemný" }, vrstvy);
 			}
 			CVrtIG nacteny = (CVrtIG)CVrt.NactiVrty(adresar).Single(v => v.FilePath.EndsWith("IG-1.vrt"));
 			Assert.Equal("Průzkum", nacteny.UkolNazev);
