@@ -3,7 +3,9 @@ using System.Configuration;
 namespace Vrtoch
 {
 	/// <summary>
-	/// Nastavení programu (výchozí hodnoty v app.config)
+	/// Nastavení programu. Uživatelská mají výchozí hodnoty v atributech a ukládají se do user.config
+	/// uživatele (Mono s nimi v app.config ukládá prázdný user.config); adresu registrační služby
+	/// program jen čte z applicationSettings v app.config.
 	/// </summary>
 	public sealed class AppSettings : ApplicationSettingsBase
 	{
@@ -77,12 +79,11 @@ namespace Vrtoch
 		}
 
 		/// <summary>Adresa registrační služby</summary>
-		[UserScopedSetting]
+		[ApplicationScopedSetting]
 		[DefaultSettingValue("http://www.zenrerel.example/produkty/vrtoch/VrtochService.asmx")]
 		public string VrtochServiceUrl
 		{
 			get { return (string)this["VrtochServiceUrl"]; }
-			set { this["VrtochServiceUrl"] = value; }
 		}
 	}
 }

@@ -30,11 +30,13 @@ namespace Vrtoch
         }
         /// <summary>
         /// Gives the pattern's code, so a layer loaded without its pattern throws here because
-        /// Profil is not serialized.
+        /// Profil is not serialized. XmlSerializer writes only what it can also set, so the setter
+        /// finds the pattern by its code.
         /// </summary>
         public String ProfilKod
         {
             get { return _data.profil.Kod; }
+            set { _data.profil = Profily.Instance.DejProfil(value); }
         }
         public String Popis
         {

@@ -82,6 +82,8 @@ namespace Vrtoch.Tests
 			{
 				UlozTriVrty(adresar);
 				ObnovSeznam(form);
+				foreach (CVrt v in Pole<BindingSource>(form, "bsrc_Vrty"))
+					v.Petrografie[0].Profil = new CProfilBarevny { Kod = "P" + v.Nazev };
 				VyberRadky(form, 0, 1, 2);
 				Odpovidej(VyberSoubor(soubor));
 				Klikni(form, "mi_ExportXml");
@@ -91,33 +93,83 @@ namespace Vrtoch.Tests
 			var vrty = xml.DocumentElement.ChildNodes.Cast<XmlElement>().ToList();
 			Assert.Equal(new[] { "CVrtHG", "CVrtIG", "CVrtLG" }, vrty.Select(v => v.GetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance")).OrderBy(t => t));
 			Assert.Equal(new[] { "V1", "V2", "V3" }, vrty.Select(v => v["Nazev"].InnerText).OrderBy(n => n));
+			Assert.All(vrty, v => Assert.Equal("P" + v["Nazev"].InnerText, v.SelectSingleNode("Petrografie/*/ProfilKod")?.InnerText));
+		}
+
+		/// <summary>
+		/// Program spuštěný jako program: ve vlastní doméně je Vrtoch.exe vstupním sestavením a
+		/// Vrtoch.exe.config (z App.config) konfigurací. Mono podle vstupního sestavení volí, odkud
+		/// nastavení čte a kam je ukládá; hostitel testů má jiné. Každé spuštění je nová doména.
+		/// </summary>
+		public class SpustenyProgram : MarshalByRefObject
+		{
+			public static T Spust<T>(Func<SpustenyProgram, T> co)
+			{
+				string adresar = AppDomain.CurrentDomain.BaseDirectory;
+				AppDomain domena = AppDomain.CreateDomain("Vrtoch", null, new AppDomainSetup { ApplicationBase = adresar, ConfigurationFile = Path.Combine(adresar, "Vrtoch.exe.config") });
+				try
+				{
+					return co((SpustenyProgram)domena.CreateInstanceAndUnwrap(typeof(SpustenyProgram).Assembly.FullName, typeof(SpustenyProgram).FullName));
+				}
+				finally
+				{
+					AppDomain.Unload(domena);
+				}
+			}
+
+			/// <summary>Spustí Main programu; po zobrazení hlavního okna udělá krok a program ukončí (Konec)</summary>
+			private static T VOkne<T>(Func<MainForm, T> krok)
+			{
+				T vysledek = default(T);
+				Exception chyba = null;
+				Timer start = new Timer { Interval = 200 };
+				start.Tick += delegate
+				{
+					MainForm form = Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible);
+					if (form == null) return;
+					start.Stop();
+					try { vysledek = krok(form); }
+					catch (Exception e) { chyba = e; }
+					Klikni(form, "mi_Konec");
+				};
+				start.Start();
+				AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Vrtoch.exe"));
+				if (chyba != null) throw new Exception(chyba.ToString());
+				return vysledek;
+			}
+
+			/// <summary>Možnosti: Storno s jiným adresářem, pak OK s adresářem jiny; vrátí adresář před, po Stornu, a po OK adresář a písmo znovu načtené</summary>
+			public string[] ZmenMoznosti(string jiny)
+			{
+				return VOkne(form =>
+				{
+					string pred = AppSettings.Default.DefaultDirectory;
+					Odpovidej(f => { Pole<TextBox>(f, "tb_DefaultDirectory").Text = "/nikam"; Klikni(f, "btn_Storno"); });
+					Klikni(form, "mi_Moznosti");
+					string poStornu = AppSettings.Default.DefaultDirectory;
+					Odpovidej(f => { Pole<TextBox>(f, "tb_DefaultDirectory").Text = jiny; Klikni(f, "btn_OK"); });
+					Klikni(form, "mi_Moznosti");
+					AppSettings.Default.Reload();
+					return new[] { pred, poStornu, AppSettings.Default.DefaultDirectory, AppSettings.Default.SVGFontFamily };
+				});
+			}
+
+			/// <summary>Adresář vybraný ve stromu po startu</summary>
+			public string AdresarPoStartu()
+			{
+				return VOkne(form => (string)Zavolej(form, "GetPathFromNode", Pole<TreeView>(form, "directoryTree").SelectedNode));
+			}
 		}
 
 		[Fact]
 		public void MoznostiZachovajiAdresarPoOkAZahodiPoStorno()
 		{
-			string adresar = NovyAdresar();
 			string jiny = NovyAdresar();
-			string pismo = AppSettings.Default.SVGFontFamily;
-			using (MainForm form = OtevriHlavniOkno(adresar))
-			{
-				Odpovidej(f => { Pole<TextBox>(f, "tb_DefaultDirectory").Text = "/nikam"; Klikni(f, "btn_Storno"); });
-				Klikni(form, "mi_Moznosti");
-				Assert.Equal(adresar, AppSettings.Default.DefaultDirectory);
-
-				Odpovidej(f => { Pole<TextBox>(f, "tb_DefaultDirectory").Text = jiny; Klikni(f, "btn_OK"); });
-				Klikni(form, "mi_Moznosti");
-			}
-			AppSettings.Default.Reload();
-			Assert.Equal(jiny, AppSettings.Default.DefaultDirectory);
-			Assert.NotEmpty(pismo);
-			Assert.Equal(pismo, AppSettings.Default.SVGFontFamily);
-			using (MainForm form = new MainForm())
-			{
-				form.Show();
-				Application.DoEvents();
-				Assert.Equal(jiny, Zavolej(form, "GetPathFromNode", Pole<TreeView>(form, "directoryTree").SelectedNode));
-			}
+			string[] moznosti = SpustenyProgram.Spust(p => p.ZmenMoznosti(jiny));
+			Assert.Equal(moznosti[0], moznosti[1]);
+			Assert.Equal(jiny, moznosti[2]);
+			Assert.Equal("DejaVu Sans", moznosti[3]);
+			Assert.Equal(jiny, SpustenyProgram.Spust(p => p.AdresarPoStartu()));
 		}
 
 		[Fact]

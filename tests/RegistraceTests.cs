@@ -31,7 +31,7 @@ namespace Vrtoch.Tests
 		{
 			int port = VolnyPort();
 			HttpListener server = Server.Spust(string.Format("http://127.0.0.1:{0}/", port));
-			AppSettings.Default.VrtochServiceUrl = string.Format("http://127.0.0.1:{0}/VrtochService.asmx", port);
+			AppSettings.Default["VrtochServiceUrl"] = string.Format("http://127.0.0.1:{0}/VrtochService.asmx", port);
 			string[] licencePred = Licence();
 			try
 			{
