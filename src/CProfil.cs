@@ -141,12 +141,15 @@ namespace Vrtoch
         {
             // Scales the texture to the target dpi; for example, a 100 pixel wide image at 300 dpi
             // drawn at 96 dpi becomes 32 pixels wide.
-            Bitmap image = new Bitmap((int)(dpi / _textura.HorizontalResolution * _textura.Width), (int)(dpi / _textura.VerticalResolution * _textura.Height));
-            using (Graphics g = Graphics.FromImage(image))
+            // The brush keeps its own copy of the image, so the scaled image is released here.
+            using (Bitmap image = new Bitmap((int)(dpi / _textura.HorizontalResolution * _textura.Width), (int)(dpi / _textura.VerticalResolution * _textura.Height)))
             {
-                g.DrawImage(_textura, 0, 0, image.Width, image.Height);
+                using (Graphics g = Graphics.FromImage(image))
+                {
+                    g.DrawImage(_textura, 0, 0, image.Width, image.Height);
+                }
+                return new TextureBrush(image);
             }
-            return new TextureBrush(image);
         }
         protected override bool EditujSe(IWin32Window owner, bool novy)
         {

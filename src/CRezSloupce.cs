@@ -299,7 +299,9 @@ namespace Vrtoch
             frmVyberSloupcu frm = new frmVyberSloupcu();
             // The form receives this instance and not a copy, so its edits are live immediately.
             frm.Sloupce = this;
-            if (frm.ShowDialog(owner) == DialogResult.OK)
+            DialogResult vysledek = frm.ShowDialog(owner);
+            frm.Dispose();
+            if (vysledek == DialogResult.OK)
             {
                 return true;
             }

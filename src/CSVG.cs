@@ -24,7 +24,8 @@ namespace Vrtoch
             this._xml = new XmlDocument();
             // The template must have width, height and viewBox attributes on its root, reachable
             // as /svg, and a defs child. Drawing methods append to those nodes.
-            this._xml.Load(Assembly.GetExecutingAssembly().GetManifestResourceStream("Vrtoch.xsl.empty.svg"));
+            using (System.IO.Stream sablona = Assembly.GetExecutingAssembly().GetManifestResourceStream("Vrtoch.xsl.empty.svg"))
+                this._xml.Load(sablona);
             XmlElement documentElement = this._xml.DocumentElement;
             // The decimal comma of the current culture is replaced with a dot, for example 210,5mm
             // becomes 210.5mm, because SVG accepts only the dot.
@@ -116,9 +117,18 @@ namespace Vrtoch
             // Patterns must be placed in defs to be referenced by id. The id must be unique within
             // the document.
             XmlNode defsNode = svgNode.SelectSingleNode("defs");
+            // The pattern is one tile the size of the filled shape, and the image stretches over it.
             XmlElement patternElement = this._xml.CreateElement("pattern");
             patternElement.Attributes.Append(this.CreateAttribute("id", id));
-            patternElement.Attributes.Append(this.CreateAttribute("xlink:href", url, "http://www.w3.org/1999/xlink"));
+            patternElement.Attributes.Append(this.CreateAttribute("patternContentUnits", "objectBoundingBox"));
+            patternElement.Attributes.Append(this.CreateAttribute("width", "1"));
+            patternElement.Attributes.Append(this.CreateAttribute("height", "1"));
+            XmlElement imageElement = this._xml.CreateElement("image");
+            imageElement.Attributes.Append(this.CreateAttribute("xlink:href", url, "http://www.w3.org/1999/xlink"));
+            imageElement.Attributes.Append(this.CreateAttribute("width", "1"));
+            imageElement.Attributes.Append(this.CreateAttribute("height", "1"));
+            imageElement.Attributes.Append(this.CreateAttribute("preserveAspectRatio", "none"));
+            patternElement.AppendChild(imageElement);
             defsNode.AppendChild(patternElement);
         }
 

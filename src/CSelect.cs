@@ -1,5 +1,7 @@
 using System;
 using System.Text;
+using System.Text.RegularExpressions;
+using System.Globalization;
 using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
@@ -83,8 +85,17 @@ namespace Vrtoch
         public void Open()
         {
             this.conn.Open();
-            // Query must be set before this point. The connection stays open until Close.
-            this.reader = this.command.ExecuteReader();
+            // Query must be set before this point. The connection stays open until Close; a query
+            // that fails closes it and the temporary directory at once.
+            try
+            {
+                this.reader = this.command.ExecuteReader();
+            }
+            catch
+            {
+                this.Close();
+                throw;
+            }
         }
 
         /// <summary>
@@ -104,8 +115,13 @@ namespace Vrtoch
         /// <param name="args">Předávané parametry</param>
         public void Open(string queryFormat, params object[] args)
         {
-            // Values are inserted into the SQL text as-is by String.Format.
-            this.Open(String.Format(queryFormat, args));
+            // Each {n}, also when written in quotes as '{n}', becomes a ? parameter with the value
+            // args[n], so quotes in a value cannot change the query.
+            this.Open(Regex.Replace(queryFormat, @"'?\{(\d+)\}'?", m =>
+            {
+                this.command.Parameters.AddWithValue("p" + this.command.Parameters.Count, args[int.Parse(m.Groups[1].Value)]);
+                return "?";
+            }));
         }
 
         public bool Read()
@@ -135,7 +151,7 @@ namespace Vrtoch
             }
             if (this.reader[name] is string)
             {
-                return float.Parse(((string) this.reader[name]).Replace(".", ","));
+                return float.Parse(((string) this.reader[name]).Replace(",", "."), CultureInfo.InvariantCulture);
             }
             if (this.reader[name] is double)
             {
@@ -159,7 +175,10 @@ namespace Vrtoch
 
         public void Close()
         {
-            this.reader.Close();
+            if (this.reader != null)
+            {
+                this.reader.Close();
+            }
             this.conn.Close();
             // Failing to delete the temporary directory (for example, a file still locked) is
             // ignored on purpose. The data has already been read by then.

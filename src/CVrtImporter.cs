@@ -136,8 +136,9 @@ namespace Vrtoch
             while (select.Read())
             {
                 // A row with a depth greater than 0 starts a new layer. A row with depth 0
-                // continues the description of the previous layer, joined with a space.
-                if (select.GetFloat("Hloubka") > 0)
+                // continues the description of the previous layer, joined with a space; with no
+                // layer before it, it starts one at depth 0.
+                if (select.GetFloat("Hloubka") > 0 || petrografie == null)
                 {
                     petrografie = vrt.CreatePetrografie();
                     petrografie.Hloubka = select.GetFloat("Hloubka");

@@ -16,7 +16,8 @@ namespace Vrtoch
             Array values = Enum.GetValues(enumType);
             foreach (Enum val in values)
             {
-                res.Add(val, GetDescription(val));
+                // Members that share a value give that value twice; it is listed once.
+                res[val] = GetDescription(val);
             }
             return res;
         }
@@ -28,9 +29,9 @@ namespace Vrtoch
         public static string GetDescription(Enum hodnota)
         {
             // A value that matches no declared member (such as a combined flag) gives a null field
-            // here.
+            // here, and so its name.
             FieldInfo fi = hodnota.GetType().GetField(hodnota.ToString());
-            DescriptionAttribute[] attributes = 
+            DescriptionAttribute[] attributes = fi == null ? null :
                 (DescriptionAttribute[]) fi.GetCustomAttributes(typeof(DescriptionAttribute), false);
             if (attributes != null && attributes.Length > 0)
             {

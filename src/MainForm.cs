@@ -91,9 +91,9 @@ namespace Vrtoch {
 
 		public void PopulateNode(TreeNode parentNode)
 		{
-			string[] subDirectories = System.IO.Directory.GetDirectories(GetPathFromNode(parentNode));
 			try
 			{
+				string[] subDirectories = System.IO.Directory.GetDirectories(GetPathFromNode(parentNode));
 				if (subDirectories.Length != 0)
 				{
 					string directoryName;
@@ -325,10 +325,11 @@ namespace Vrtoch {
 					sw = new StreamWriter(fs, Encoding.UTF8);
 					xs = new XmlSerializer(typeof(List<CVrt>));
 					xs.Serialize(sw, vrty);
-					sw.Close();
-					fs.Close();
 				} catch (Exception ex) {
 					MessageBox.Show(ex.Message);
+				} finally {
+					if (sw != null) sw.Close();
+					if (fs != null) fs.Close();
 				}
 			}
 		}

@@ -39,8 +39,13 @@ namespace Vrtoch
 				// Deserialize the profile list from the file.
 				_vsechny = (List<CProfil>)Formatter.Deserialize(DataStream);
 			}
-			catch {
+			catch (FileNotFoundException) {
+				// profily dosud nikdo neuložil
 				_vsechny = new List<CProfil>();
+			}
+			catch (Exception ex) {
+				_vsechny = new List<CProfil>();
+				MessageBox.Show("Chyba při načítání profilů." + "\n\n" + ex.Message);
 			}
 			finally
 			{
@@ -57,13 +62,12 @@ namespace Vrtoch
 			if (MainForm.License.State != LicenseState.OK) return;
 			try
 			{
-				FileStream DataStream = new FileStream(Path.Combine(Application.StartupPath, "Profily.dat"), FileMode.Create);
+				using (FileStream DataStream = new FileStream(Path.Combine(Application.StartupPath, "Profily.dat"), FileMode.Create))
+				{
+					BinaryFormatter Formatter = new BinaryFormatter();
 
-				BinaryFormatter Formatter = new BinaryFormatter();
-
-				Formatter.Serialize(DataStream, _vsechny);
-
-				DataStream.Close();
+					Formatter.Serialize(DataStream, _vsechny);
+				}
 			}
 			catch (Exception ex)
 			{

@@ -2,9 +2,9 @@
 // that CSelect uses through System.Data.OleDb. Jet does not exist here and Mono's OleDb is not
 // implemented, so on this platform these classes replace the framework's: the Data Source folder
 // is the database and each .dbf file in it a table. It runs the SELECTs that the importer issues
-// (a column list, TOP n, FROM a table, WHERE with IS NOT NULL and <> '' joined by AND). As Jet
-// does, character fields come back trimmed and decoded in the OEM code page 852, numbers as
-// double and blank fields as DBNull.
+// (a column list, TOP n, FROM a table, WHERE with IS NOT NULL and <> joined by AND, where <> takes
+// a quoted text with '' for a quote, or a ? parameter). As Jet does, character fields come back
+// trimmed and decoded in the OEM code page 852, numbers as double and blank fields as DBNull.
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -52,6 +52,8 @@ namespace System.Data.OleDb
 
         public string CommandText { get; set; }
 
+        public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
+
         public OleDbDataReader ExecuteReader()
         {
             if (Connection == null || !Connection.JeOtevreno)
@@ -70,10 +72,11 @@ namespace System.Data.OleDb
                 tabulka.Index(s);
 
             IEnumerable<object[]> radky = tabulka.Radky;
+            Queue<object> parametry = new Queue<object>(Parameters.Hodnoty);
             if (m.Groups["podminka"].Success)
             {
                 foreach (string cast in Regex.Split(m.Groups["podminka"].Value, @"\s+and\s+", RegexOptions.IgnoreCase))
-                    radky = radky.Where(Podminka(tabulka, cast.Trim())).ToList();
+                    radky = radky.Where(Podminka(tabulka, cast.Trim(), parametry)).ToList();
             }
             if (m.Groups["top"].Success)
                 radky = radky.Take(int.Parse(m.Groups["top"].Value));
@@ -81,7 +84,7 @@ namespace System.Data.OleDb
             return new OleDbDataReader(sloupce, radky.Select(r => sloupce.Select(s => r[tabulka.Index(s)]).ToArray()).ToList());
         }
 
-        private static Func<object[], bool> Podminka(DbfTabulka tabulka, string podminka)
+        private static Func<object[], bool> Podminka(DbfTabulka tabulka, string podminka, Queue<object> parametry)
         {
             Match m = Regex.Match(podminka, @"^(\w+)\s+is\s+not\s+null$", RegexOptions.IgnoreCase);
             if (m.Success)
@@ -89,15 +92,28 @@ namespace System.Data.OleDb
                 int i = tabulka.Index(m.Groups[1].Value);
                 return r => !(r[i] is DBNull);
             }
-            m = Regex.Match(podminka, @"^(\w+)\s*<>\s*'(.*)'$");
+            m = Regex.Match(podminka, @"^(\w+)\s*<>\s*(?:'(?<text>(?:[^']|'')*)'|(?<parametr>\?))$");
             if (m.Success)
             {
                 int i = tabulka.Index(m.Groups[1].Value);
-                string hodnota = m.Groups[2].Value;
+                string hodnota = m.Groups["parametr"].Success ? Convert.ToString(parametry.Dequeue(), CultureInfo.InvariantCulture) : m.Groups["text"].Value.Replace("''", "'");
                 // NULL se s ničím nerovná ani nerozlišuje, takže neprojde
                 return r => !(r[i] is DBNull) && Convert.ToString(r[i], CultureInfo.InvariantCulture) != hodnota;
             }
             throw new OleDbException("Nepodporovaná podmínka: " + podminka);
+        }
+    }
+
+    public class OleDbParameterCollection
+    {
+        internal readonly List<object> Hodnoty = new List<object>();
+
+        public int Count { get { return Hodnoty.Count; } }
+
+        /// <summary>Jako u Jet se parametry ? plní podle pořadí, název se nepoužije</summary>
+        public void AddWithValue(string parameterName, object value)
+        {
+            Hodnoty.Add(value);
         }
     }
 

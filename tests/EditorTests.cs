@@ -257,6 +257,23 @@ namespace Vrtoch.Tests
 			Profily.Instance.NactiSe();
 			Assert.Equal(new[] { "B", "T" }, Profily.Instance.Vsechny.Select(x => x.Kod));
 			Assert.NotNull(((CProfilTexturovy)Profily.Instance.Vsechny[1]).Textura);
+
+			// nečitelný soubor profilů se ohlásí
+			File.WriteAllText(dat, "poškozeno");
+			string zprava = null;
+			Odpovidej(m => { zprava = Zprava(m); m.DialogResult = DialogResult.OK; });
+			Profily.Instance.NactiSe();
+			File.Delete(dat);
+			Assert.StartsWith("Chyba při načítání profilů.", zprava);
+		}
+
+		private enum Velikost { Mala = 1, Nejmensi = 1, Velka = 2 }
+
+		[Fact]
+		public void NabidkaVyctuUkazeKazdouHodnotuJednouINeznamou()
+		{
+			Assert.Equal(new[] { 1, 2 }, EnumHelper.GetValueList(typeof(Velikost)).Keys.Cast<int>());
+			Assert.Equal("99", EnumHelper.GetDescription((CVypocet.VypocetZnazorneni)99));
 		}
 
 		[Fact]

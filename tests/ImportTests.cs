@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static Vrtoch.Tests.Pomocnik;
@@ -67,6 +68,7 @@ namespace Vrtoch.Tests
 		{
 			ZapisDbf(Path.Combine(zdroj, "LG1.dbf"), PoleHlavicky, Hlavicka("průzkum ložiska"));
 			ZapisDbf(Path.Combine(zdroj, "LG1.db1"), PoleDat,
+				new object[] { null, "ornice", null, null, null, null, null, null, null },
 				new object[] { 2.5, "hlína hnědá", "kvartér", 1.5, "80", "1.5", "A", null, null },
 				new object[] { null, "písčitá", null, 3, "90", null, null, null, null },
 				new object[] { 8, "uhlí černé", "karbon", 8, "75", "6.25", "B", null, null });
@@ -124,8 +126,9 @@ namespace Vrtoch.Tests
 			Assert.Equal(new[] { 1050000.5, 680000.25, 254.3 }, new[] { lg.X, lg.Y, Math.Round(lg.Z, 2) });
 			Assert.Equal(new DateTime(2003, 2, 15), lg.DatumUkonceni);
 			Assert.True(lg.MaHladinuNarazenou && !lg.MaHladinuUstalenou && !lg.MaPrumery);
-			Assert.Equal(new[] { "hlína hnědá písčitá", "uhlí černé" }, lg.Petrografie.Select(p => p.Popis));
-			Assert.Equal(new[] { "kvartér", "karbon" }, lg.Petrografie.Select(p => p.Stratigrafie));
+			// první řádek bez hloubky nemá co doplnit, začne vrstvu
+			Assert.Equal(new[] { "ornice", "hlína hnědá písčitá", "uhlí černé" }, lg.Petrografie.Select(p => p.Popis));
+			Assert.Equal(new[] { "", "kvartér", "karbon" }, lg.Petrografie.Select(p => p.Stratigrafie));
 			Assert.Equal(new[] { "1,5:80", "3:90", "8:75" }, lg.Navrty.Select(n => n.Hloubka + ":" + n.VynosJadra));
 			Assert.Equal(new[] { "0-1,5 A", "1,5-6,25 B" }, lg.Vzorkovani.Select(v => v.HloubkaOd + "-" + v.HloubkaDo + " " + v.Vyhodnoceni));
 
@@ -135,6 +138,36 @@ namespace Vrtoch.Tests
 			Assert.Equal(new[] { "F6", "CI", "3" }, new[] { vrstva.Sloupec2, vrstva.Sloupec3, vrstva.Sloupec4 });
 			Assert.Null(((CPetrografieIG)ig.Petrografie[1]).Sloupec2);
 			Assert.Equal(new[] { "3 J1", "5 J2" }, ig.Vzorkovani.Select(v => v.Hloubka + " " + v.Popis));
+		}
+
+		[Fact]
+		public void DotazBereHodnotyJakoParametryCteCislaSTeckouAPoChybeUklidi()
+		{
+			string soubor = Path.Combine(NovyAdresar(), "data.dbf");
+			ZapisDbf(soubor, new[] { "POPIS:C:20", "HLOUBKA:C:6" }, new object[] { "jil 'F6'", "2,25" }, new object[] { "pisek", "1.5" });
+			CSelect select = new CSelect();
+			select.AddDBFFile(soubor, "data");
+			// apostrof v hodnotě dotaz nezmění
+			select.Open("select Popis, Hloubka from data where Popis<>'{0}'", "jil 'F6'");
+			CultureInfo kultura = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("en-US");
+			try
+			{
+				Assert.True(select.Read());
+				Assert.Equal("pisek", select.GetString("Popis"));
+				Assert.Equal(1.5f, select.GetFloat("Hloubka"));
+				Assert.False(select.Read());
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = kultura;
+			}
+			select.Close();
+
+			CSelect chybny = new CSelect();
+			chybny.AddDBFFile(soubor, "data");
+			Assert.ThrowsAny<Exception>(() => chybny.Open("select Popis from chybi"));
+			Assert.False(Directory.Exists(Pole<string>(chybny, "tempDir")));
 		}
 	}
 }

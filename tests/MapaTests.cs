@@ -162,6 +162,15 @@ namespace Vrtoch.Tests
 			var nazvy = koren.SelectNodes("text[@font-weight='bold']").Cast<XmlElement>().ToList();
 			Assert.Equal(new[] { "V1", "V2", "V3" }, nazvy.Select(t => t.InnerText));
 			Assert.All(nazvy, t => Assert.Equal(AppSettings.Default.SVGFontFamily, t.GetAttribute("font-family")));
+
+			// vzor z obrázku vyplní tvar, který jej použije
+			CSVG vzor = new CSVG(10, 10, "mm");
+			vzor.AddImagePattern("vzor", "textura.png");
+			vzor.Save(soubor);
+			svg.Load(soubor);
+			XmlElement pattern = (XmlElement)svg.SelectSingleNode("svg/defs/pattern[@id='vzor']");
+			Assert.Equal("1 1", pattern.GetAttribute("width") + " " + pattern.GetAttribute("height"));
+			Assert.Equal("textura.png", ((XmlElement)pattern.SelectSingleNode("image")).GetAttribute("href", "http://www.w3.org/1999/xlink"));
 		}
 	}
 }
