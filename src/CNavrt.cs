@@ -34,9 +34,7 @@ namespace Vrtoch
 
         public CNavrt()
         {
-            // Only the XML serializer may call this; it throws so code cannot create a run without
-            // its borehole.
-            throw new Exception("Konstruktor je urcen pouze pro serializaci");
+            // Only the XML serializer may call this; the borehole link must be set after loading.
         }
 
         public CNavrt(CVrtLG vrt)

@@ -30,8 +30,8 @@ namespace Vrtoch
 
         public CPerforace()
         {
-            // Throws so that only the serializer uses the parameterless constructor.
-            throw new Exception("Konstruktor je urcen pouze pro serializaci");
+            // Only the XML serializer uses the parameterless constructor; the well link must be
+            // set after loading.
         }
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace Vrtoch
     public class CPetrografie : IComparable<CPetrografie>
     {
         private CPetrografieData _data;
+        [NonSerialized]
         private CVrt _vrt;
 
         public float Hloubka
@@ -57,7 +58,7 @@ namespace Vrtoch
 
         public CPetrografie()
         {
-            throw new Exception("Konstruktor je urcen pouze pro serializaci");
+            // Only the XML serializer calls this; the borehole link must be set after loading.
         }
 
         public CPetrografie(CVrt vrt)
@@ -152,7 +153,7 @@ namespace Vrtoch
 
         public CPetrografieIG()
         {
-            throw new Exception("Konstruktor je urcen pouze pro serializaci");
+            // Only the XML serializer calls this.
         }
         public CPetrografieIG(CVrt vrt)
             :base(vrt)

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Text.RegularExpressions;
 
 namespace Vrtoch
 {
@@ -362,11 +363,12 @@ namespace Vrtoch
 			
 			try
 			{
-				FileStream fs = new FileStream(_filePath, FileMode.Create);			
-				BinaryFormatter bf = new BinaryFormatter();
+				using (FileStream fs = new FileStream(_filePath, FileMode.Create))
+				{
+					BinaryFormatter bf = new BinaryFormatter();
 				
-				bf.Serialize(fs, this);
-				fs.Close();
+					bf.Serialize(fs, this);
+				}
 			}
 			catch(UnauthorizedAccessException e)
 			{
@@ -523,9 +525,8 @@ namespace Vrtoch
 		/// <returns></returns>
 		public bool CheckTextLength(string text, float maxSirka, float pismo)
 		{
-			Bitmap bitmap = new Bitmap(1, 1);
-
 			SizeF sz;
+			using (Bitmap bitmap = new Bitmap(1, 1))
 			using (Graphics g = Graphics.FromImage(bitmap))
 			{
 				g.TextRenderingHint = TextRenderingHint.AntiAlias;
@@ -1101,26 +1102,45 @@ namespace Vrtoch
 			
 			foreach (string s in soubory)
 			{
-				using (FileStream fs = new FileStream(s, FileMode.Open))
+				// soubor se jen čte, takže jde otevřít, i když je jen pro čtení nebo jej jiný program čte
+				try
 				{
-					try
+					using (FileStream fs = new FileStream(s, FileMode.Open, FileAccess.Read))
 					{
 						StreamingContext sc = new StreamingContext(StreamingContextStates.File, s);
 						BinaryFormatter bf = new BinaryFormatter(null, sc);
+						bf.Binder = new VrtBinder();
 						u = (CVrt)bf.Deserialize(fs);
 						seznam.Add(u);
 					}
-					catch(Exception e)
-					{
-						chyba = true;
-						frm.PridejChybu(string.Format("{0}: {1}", Path.GetFileNameWithoutExtension(s), e.Message));
-					}
+				}
+				catch(Exception e)
+				{
+					chyba = true;
+					frm.PridejChybu(string.Format("{0}: {1}", Path.GetFileNameWithoutExtension(s), e.Message));
 				}
 			}
 			if(chyba)
 				frm.ShowDialog();
 			
 			return seznam;
+		}
+
+		/// <summary>
+		/// Soubor vrtu smí obsahovat jen typy programu, jejich seznamy a barvy a obrázky profilů;
+		/// jiný typ se odmítne dřív, než se vytvoří
+		/// </summary>
+		private class VrtBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				string sestaveni = new AssemblyName(assemblyName).Name, program = typeof(CVrt).Assembly.GetName().Name;
+				if (sestaveni == program
+					|| (sestaveni == "System.Drawing" && (typeName == "System.Drawing.Color" || typeName == "System.Drawing.Bitmap"))
+					|| (sestaveni == "mscorlib" && Regex.IsMatch(typeName, @"^System\.Collections\.Generic\.List`1\[\[[\w.+]+, " + program + @"(, [^\[\]]*)?\]\]$")))
+					return null; // výchozí vazba
+				throw new SerializationException(string.Format("Typ {0} do souboru vrtu nepatří", typeName));
+			}
 		}
 
 		[OnDeserializing]

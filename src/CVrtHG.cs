@@ -129,6 +129,7 @@ namespace Vrtoch
 				// Cancelling swaps in the deserialized copy, so any outside reference to the old
 				// list keeps the edited items.
 				_perforace = (List<CPerforace>)bin.Deserialize(s);
+				SetChilds();
 				return false;
 			}
 
@@ -488,7 +489,7 @@ namespace Vrtoch
 			{
 				g.DrawLine(penV, 0, vysMax, SirkaTechnologie, vysMax);
 				//steny mimo aktivni cast technologie
-				g.DrawLine(penV, 0.2f, 0, 0.2f, bottomVal);
+				g.DrawLine(penV, 0.2f, 0, 0.2f, vysMax);
 				g.DrawLine(penV, SirkaTechnologie - 0.2f, 0, SirkaTechnologie - 0.2f, vysMax);
 
 			}

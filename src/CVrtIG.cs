@@ -103,6 +103,7 @@ namespace Vrtoch
 				// On cancel the restored copy replaces the list, and CVzorkovaniIG must be
 				// serializable for this.
 				_vzorkovani = (List<CVzorkovaniIG>)bin.Deserialize(s);
+				SetChilds();
 				return false;
 			}
 
@@ -159,6 +160,7 @@ namespace Vrtoch
 				rect.Offset(8, 0);
 				GraphicsTools.DrawStringRotated(g, _data.sloupec4, font, Brushes.Black, rect, format);
 			}
+			format.Dispose();
 		}
 
 		protected override void VykresliTechnologii(Graphics g)
@@ -221,6 +223,7 @@ namespace Vrtoch
 					}
 				}
 			}
+			format.Dispose();
 			float vysMax = popisyVyska + 2 - 0.2f;
 			float bottomVal = cmHloubka / (float)Meritko;
 			using (Pen penH = new Pen(Color.Black, 0.5f))

@@ -23,9 +23,10 @@ namespace Vrtoch
         CVzorkovaniIGData _data;
 
         /// <summary>
-        /// Unlike the LG record, this link is not marked NonSerialized, so serializing a record
-        /// also serializes its borehole.
+        /// As with the LG record, the borehole is not serialized with the record; the borehole
+        /// sets the link again after loading.
         /// </summary>
+        [NonSerialized]
         CVrtIG _vrt;
 
         /// <summary>
@@ -78,7 +79,9 @@ namespace Vrtoch
             frm.Vzorkovani = this;
             if (novy) frm.NastavProVytvoreni();
 
-            if (frm.ShowDialog(owner) != DialogResult.OK)
+            DialogResult vysledek = frm.ShowDialog(owner);
+            frm.Dispose();
+            if (vysledek != DialogResult.OK)
             {
                 _data = oldData;
                 return false;

@@ -91,7 +91,9 @@ namespace Vrtoch
             frm.Vzorkovani = this;
             if (novy) frm.NastavProVytvoreni();
 
-            if (frm.ShowDialog(owner) != DialogResult.OK)
+            DialogResult vysledek = frm.ShowDialog(owner);
+            frm.Dispose();
+            if (vysledek != DialogResult.OK)
             {
                 _data = oldData;
                 return false;

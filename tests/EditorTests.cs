@@ -216,6 +216,10 @@ namespace Vrtoch.Tests
 					});
 					Klikni(form, "btn_Upravit");
 					Assert.Equal(new[] { true, true }, kresba);
+					// po Stornu patří obnovené vzorkování zase tomuto vrtu
+					CVrt vrt = (CVrt)Pole<BindingSource>(form, "bsrc_Vrty").Current;
+					if (vrt is CVrtIG)
+						Assert.All(((CVrtIG)vrt).Vzorkovani, v => Assert.Same(vrt, v.Vrt));
 				}
 			}
 		}

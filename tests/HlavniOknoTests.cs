@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Xml;
+using System.Xml.Serialization;
 using Xunit;
 using static Vrtoch.Tests.Pomocnik;
 
@@ -33,17 +36,25 @@ namespace Vrtoch.Tests
 			{
 				UlozTriVrty(vrty);
 				File.WriteAllText(Path.Combine(vrty, "nevrt.vrt"), "toto není vrt");
+				using (FileStream cizi = File.Create(Path.Combine(vrty, "cizi.vrt")))
+					new BinaryFormatter().Serialize(cizi, new List<string> { "cizí data" });
 				string[] chyby = null;
 				Odpovidej(f => { chyby = Pole<ListBox>(f, "lbx_Chyby").Items.Cast<string>().ToArray(); f.Close(); });
 
 				TreeView strom = Pole<TreeView>(form, "directoryTree");
 				Assert.Equal("/", (string)Pole<ComboBox>(form, "cmb_Disky").SelectedItem);
 				strom.SelectedNode.Expand();
-				strom.SelectedNode = strom.SelectedNode.Nodes["vrty"];
-				Cekej();
+				// vrt, který právě čte jiný program, se načte také
+				using (new FileStream(Path.Combine(vrty, "V1.vrt"), FileMode.Open, FileAccess.Read, FileShare.Read))
+				{
+					strom.SelectedNode = strom.SelectedNode.Nodes["vrty"];
+					Cekej();
+				}
 
-				Assert.Single(chyby);
-				Assert.StartsWith("nevrt:", chyby[0]);
+				Assert.Equal(2, chyby.Length);
+				Assert.Contains(chyby, c => c.StartsWith("nevrt:"));
+				// cizí typ se odmítne dřív, než se vytvoří
+				Assert.Contains(chyby, c => c.StartsWith("cizi: ") && c.EndsWith(" do souboru vrtu nepatří"));
 				DataGridView dgv = Pole<DataGridView>(form, "dgv_Vrty");
 				Assert.Equal(new[] { "Název", "Y", "X", "Z", "Úkol", "Č. úkolu" }, dgv.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
 				var radek = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "V2");
@@ -80,7 +91,7 @@ namespace Vrtoch.Tests
 			string soubor = Path.Combine(adresar, "export.xml");
 			using (MainForm form = OtevriHlavniOkno(adresar))
 			{
-				UlozTriVrty(adresar);
+				UlozTriVrty(adresar, sDaty: true);
 				ObnovSeznam(form);
 				foreach (CVrt v in Pole<BindingSource>(form, "bsrc_Vrty"))
 					v.Petrografie[0].Profil = new CProfilBarevny { Kod = "P" + v.Nazev };
@@ -94,6 +105,14 @@ namespace Vrtoch.Tests
 			Assert.Equal(new[] { "CVrtHG", "CVrtIG", "CVrtLG" }, vrty.Select(v => v.GetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance")).OrderBy(t => t));
 			Assert.Equal(new[] { "V1", "V2", "V3" }, vrty.Select(v => v["Nazev"].InnerText).OrderBy(n => n));
 			Assert.All(vrty, v => Assert.Equal("P" + v["Nazev"].InnerText, v.SelectSingleNode("Petrografie/*/ProfilKod")?.InnerText));
+
+			// vrstvu, návrt i perforaci z exportu jde znovu načíst
+			Func<string, XmlNode> uzel = cesta => xml.DocumentElement.SelectSingleNode(cesta);
+			Func<XmlNode, object> nacti = u => new XmlSerializer(Type.GetType("Vrtoch." + u.Name + ", Vrtoch"), new XmlRootAttribute(u.Name)).Deserialize(new XmlNodeReader(u));
+			CPetrografieIG vrstva = (CPetrografieIG)nacti(uzel("*[Nazev='V1']/Petrografie/*[2]"));
+			Assert.Equal("pískovec F4", vrstva.Popis + " " + vrstva.Sloupec2);
+			Assert.Equal(80, ((CNavrt)nacti(uzel("*[Nazev='V2']/Navrty/*"))).VynosJadra);
+			Assert.Equal(7, ((CPerforace)nacti(uzel("*[Nazev='V3']/Perforace/*"))).HloubkaDo);
 		}
 
 		/// <summary>
