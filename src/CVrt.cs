@@ -665,13 +665,13 @@ namespace Vrtoch
 				g.DrawString(_data.druhDila, lightFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				rec.X = 29;
-				rec.Width = +27;
+				rec.Width = 27;
 				g.DrawString(_data.datumZapoceti.ToString("dd.MM.yyyy"), lightFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				g.DrawString(_data.datumUkonceni.ToString("dd.MM.yyyy"), lightFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				rec.X = 23;
-				rec.Width = +33;
+				rec.Width = 33;
 				g.DrawString(_data.odpovednyGeolog, lightFont, Brushes.Black, rec, nf);
 				
 				rec = new RectangleF(77, 16, 36, 6);
@@ -680,7 +680,7 @@ namespace Vrtoch
 				g.DrawString(_data.x.ToString("n2"), lightFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				rec.X = 88;
-				rec.Width = +25;
+				rec.Width = 25;
 				g.DrawString(_data.zpusobHloubeni, lightFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				if(_data.maPrumery)
@@ -690,7 +690,7 @@ namespace Vrtoch
 					g.DrawString(string.Format("{0:n2} mm", _data.prumerKoncovy), lightFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				rec.X = 80;
-				rec.Width = +33;
+				rec.Width = 33;
 				g.DrawString(_data.dokumentoval, lightFont, Brushes.Black, rec, nf);
 				
 				rec = new RectangleF(133, 0, 41, 8);
@@ -863,7 +863,7 @@ namespace Vrtoch
 							else
 								podelka = 2;
 
-							g.DrawLine(pen, 0, y + 0, podelka, y + 0);
+							g.DrawLine(pen, 0, y, podelka, y);
 						}
 				}
 			}
@@ -913,15 +913,14 @@ namespace Vrtoch
 						int mezera = p.Popis.IndexOf(' ');
 						string s1 = mezera > -1 ? p.Popis.Substring(0, mezera) : p.Popis;
 						
-						SizeF qwe = g.MeasureString("l", font);
-						float p2Mm = qwe.Width;
+						float sirkaL = g.MeasureString("l", font).Width;
 						
 						SizeF s1small = g.MeasureString(s1, font);
 						SizeF s1big = g.MeasureString(s1, bFont);
 						
 							
 						// vymyslet novou delku
-						string n2 = mezera > -1 ? p.Popis.Insert(mezera, new string('l', 1 + (int)Math.Ceiling((s1big.Width - s1small.Width) / p2Mm))) : p.Popis;
+						string n2 = mezera > -1 ? p.Popis.Insert(mezera, new string('l', 1 + (int)Math.Ceiling((s1big.Width - s1small.Width) / sirkaL))) : p.Popis;
 						
 						// vymyslet a nastavit novou vysku podle noveho stringu
 						SizeF finalSize = g.MeasureString(n2, font, texRect.Size, hlbFormat);
@@ -975,7 +974,7 @@ namespace Vrtoch
 						
 						stratOffset = heightNew;
 						
-						g.DrawLine(pen, sirkaCasti3 - 5, heightNew, sirkaCasti3 - 0, heightNew);
+						g.DrawLine(pen, sirkaCasti3 - 5, heightNew, sirkaCasti3, heightNew);
 					}
 				}
 			}
@@ -1092,10 +1091,9 @@ namespace Vrtoch
 		/// <returns></returns>
 		public static List<CVrt> NactiVrty(string directory)
 		{
-			string[] soubory = Directory.GetFiles(directory, string.Format("*.{0}", "vrt"));
+			string[] soubory = Directory.GetFiles(directory, "*.vrt");
 			List<CVrt> seznam = new List<CVrt>();
 			
-			CVrt u;
 			bool chyba = false;
 			frmChyby frm = new frmChyby();
 			frm.Nadpis = "Nepodařilo se načíst tyto vrty:";
@@ -1110,8 +1108,7 @@ namespace Vrtoch
 						StreamingContext sc = new StreamingContext(StreamingContextStates.File, s);
 						BinaryFormatter bf = new BinaryFormatter(null, sc);
 						bf.Binder = new VrtBinder();
-						u = (CVrt)bf.Deserialize(fs);
-						seznam.Add(u);
+						seznam.Add((CVrt)bf.Deserialize(fs));
 					}
 				}
 				catch(Exception e)
@@ -1166,10 +1163,10 @@ namespace Vrtoch
 
 		private static string ToFileName(string s)
 		{
-			string restult = s;
+			string vysledek = s;
 			foreach (char c in Path.GetInvalidFileNameChars())
-				restult = restult.Replace(c, '_');
-			return restult;
+				vysledek = vysledek.Replace(c, '_');
+			return vysledek;
 		}
 		#endregion Private Methods
 		
