@@ -194,8 +194,8 @@ namespace Vrtoch
 					// The concrete base squares sit at x 15..18 and SirkaTechnologie-18..-15, the
 					// same band that holds the grouting and gravel pack hatching in
 					// VykresliTechnologii.
-					g.FillRectangle(brush, 15, (float)hlavickaVyska - 3, 3, 3);
-					g.FillRectangle(brush, SirkaTechnologie - 18, (float)hlavickaVyska - 3, 3, 3);
+					g.FillRectangle(brush, 15, hlavickaVyska - 3, 3, 3);
+					g.FillRectangle(brush, SirkaTechnologie - 18, hlavickaVyska - 3, 3, 3);
 
 				}
 				using (Pen penP = new Pen(Color.Black, 0.1f))
@@ -204,14 +204,14 @@ namespace Vrtoch
 					{
 						g.DrawString("betonová patka", font, Brushes.Black, rect, format);
 					}
-					g.DrawLine(penP, rect.X, rect.Y + rect.Height / 2, SirkaTechnologie - 16, (float)hlavickaVyska - 3);
-					g.DrawRectangle(penP, 15, (float)hlavickaVyska - 3, 3, 3);
-					g.DrawRectangle(penP, SirkaTechnologie - 18, (float)hlavickaVyska - 3, 3, 3);
+					g.DrawLine(penP, rect.X, rect.Y + rect.Height / 2, SirkaTechnologie - 16, hlavickaVyska - 3);
+					g.DrawRectangle(penP, 15, hlavickaVyska - 3, 3, 3);
+					g.DrawRectangle(penP, SirkaTechnologie - 18, hlavickaVyska - 3, 3, 3);
 				}
 				using (Pen penV = new Pen(Color.Black, 0.5f))
 				{
-					g.DrawLine(penV, 18.1f, (float)hlavickaVyska - 3, 18.1f, (float)hlavickaVyska);
-					g.DrawLine(penV, SirkaTechnologie - 18.0f, (float)hlavickaVyska - 3, SirkaTechnologie - 18.0f, (float)hlavickaVyska);
+					g.DrawLine(penV, 18.1f, hlavickaVyska - 3, 18.1f, hlavickaVyska);
+					g.DrawLine(penV, SirkaTechnologie - 18.0f, hlavickaVyska - 3, SirkaTechnologie - 18.0f, hlavickaVyska);
 				}
 			}
 			if (_data.maOchranku)
@@ -226,12 +226,12 @@ namespace Vrtoch
 					}
 					using (Pen penP = new Pen(Color.Black, 0.1f))
 					{
-						g.DrawLine(penP, rect.Right, rect.Y + rect.Height / 2, 17.5f, (float)hlavickaVyska - 6);
+						g.DrawLine(penP, rect.Right, rect.Y + rect.Height / 2, 17.5f, hlavickaVyska - 6);
 					}
 					// The protective head rises to y 17 and is joined across the top, drawing the
 					// casing above ground level in the header.
-					g.DrawLine(penV, 17.5f, (float)hlavickaVyska, 17.5f, 17);
-					g.DrawLine(penV, SirkaTechnologie - 17.5f, (float)hlavickaVyska, SirkaTechnologie - 17.5f, 17);
+					g.DrawLine(penV, 17.5f, hlavickaVyska, 17.5f, 17);
+					g.DrawLine(penV, SirkaTechnologie - 17.5f, hlavickaVyska, SirkaTechnologie - 17.5f, 17);
 					g.DrawLine(penV, 17.5f, 17, SirkaTechnologie - 17.5f, 17);
 				}
 			}
@@ -241,17 +241,17 @@ namespace Vrtoch
 		{
 			// HloubkaVCM * 10 gives the depth in units that, divided by Meritko, become the
 			// drawing y; a zero depth draws nothing.
-			float cmHloubka = HloubkaVCM * 10;
+			float mmHloubka = HloubkaVCM * 10;
 
 			GraphicsTools.Pixel2MM(g);
 
-			if (cmHloubka == 0)
+			if (mmHloubka == 0)
 				return;
 
 			float popisyVyska = DejVyskuPopisu(g);
 
 			float vysMax = popisyVyska + 2 - 0.2f;
-			float bottomVal = cmHloubka / (float)Meritko;
+			float bottomVal = mmHloubka / Meritko;
 
 
 			StringFormat format = new StringFormat();
@@ -273,15 +273,15 @@ namespace Vrtoch
 				using (Font font = new Font(FontFamily.GenericSansSerif, 7, FontStyle.Regular))
 				{
 
-					float yObsypEnd = 0;
+					float yObsypOd = 0;
 
 					if (_data.maTamponaz)
 					{
 					//tamponaz
-						yObsypEnd = (_data.tamponazDo / Meritko) * 1000;
+						yObsypOd = (_data.tamponazDo / Meritko) * 1000;
 						// The label box is made at least as tall as the material text, so the
 						// rotated caption fits even when the grouting section is short.
-						rect1.Height = Math.Max(yObsypEnd, g.MeasureString(_data.tamponazMaterial, font, (int)rect1.Width).Height);
+						rect1.Height = Math.Max(yObsypOd, g.MeasureString(_data.tamponazMaterial, font, (int)rect1.Width).Height);
 						rectValue1.Height = rect1.Height;
 						GraphicsTools.DrawStringRotated(g, _data.tamponazMaterial, font, Brushes.Black, rect1, format);
 						g.DrawString(_data.tamponazDo.ToString("n1"), font, Brushes.Black, rectValue1, formatTop);
@@ -289,14 +289,14 @@ namespace Vrtoch
 						g.DrawLine(penV, SirkaTechnologie - 13, rect1.Bottom, SirkaTechnologie, rect1.Bottom);
 						using (Brush brush = new HatchBrush(HatchStyle.NarrowHorizontal, Color.Black, Color.White))
 						{
-							g.FillRectangle(brush, 15, 0, 3, yObsypEnd);
-							g.FillRectangle(brush, SirkaTechnologie - 18, 0, 3, yObsypEnd);
+							g.FillRectangle(brush, 15, 0, 3, yObsypOd);
+							g.FillRectangle(brush, SirkaTechnologie - 18, 0, 3, yObsypOd);
 						}
-						g.DrawLine(penV, 15, yObsypEnd, 18, yObsypEnd);
-						g.DrawLine(penV, SirkaTechnologie - 18, yObsypEnd, SirkaTechnologie - 15, yObsypEnd);
+						g.DrawLine(penV, 15, yObsypOd, 18, yObsypOd);
+						g.DrawLine(penV, SirkaTechnologie - 18, yObsypOd, SirkaTechnologie - 15, yObsypOd);
 						// The gravel pack hatching starts 0.1 below the grouting line so it does
 						// not paint over it.
-						yObsypEnd += 0.1f;
+						yObsypOd += 0.1f;
 					}
 					if (_data.maObsyp)
 					{
@@ -304,14 +304,14 @@ namespace Vrtoch
 						// When there is no grouting, rect1 still has zero height and starts at 0.
 						rect1.Y = rect1.Bottom;
 						rectValue1.Y = rectValue1.Bottom;
-						rect1.Height = ((cmHloubka / Meritko) - rect1.Height);
-						rectValue1.Height = ((cmHloubka / Meritko) - rectValue1.Height);
+						rect1.Height = ((mmHloubka / Meritko) - rect1.Height);
+						rectValue1.Height = ((mmHloubka / Meritko) - rectValue1.Height);
 						GraphicsTools.DrawStringRotated(g, _data.obsypMaterial, font, Brushes.Black, rect1, format);
                         g.DrawString(HloubkaVMetrech.ToString("n1"), font, Brushes.Black, rectValue1, formatTop);
 						using (Brush brush = new HatchBrush(HatchStyle.SmallConfetti, Color.Black, Color.White))
 						{
-							g.FillRectangle(brush, 15, yObsypEnd, 3, cmHloubka / Meritko - yObsypEnd);
-							g.FillRectangle(brush, SirkaTechnologie - 18, yObsypEnd, 3, cmHloubka / Meritko - yObsypEnd);
+							g.FillRectangle(brush, 15, yObsypOd, 3, mmHloubka / Meritko - yObsypOd);
+							g.FillRectangle(brush, SirkaTechnologie - 18, yObsypOd, 3, mmHloubka / Meritko - yObsypOd);
 						}
 					}
 					//perforace

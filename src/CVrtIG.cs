@@ -165,11 +165,11 @@ namespace Vrtoch
 
 		protected override void VykresliTechnologii(Graphics g)
 		{
-			float cmHloubka = HloubkaVCM * 10;
+			float mmHloubka = HloubkaVCM * 10;
 
 			GraphicsTools.Pixel2MM(g);
 
-			if (cmHloubka == 0)
+			if (mmHloubka == 0)
 				return;
 
 			float popisyVyska = DejVyskuPopisu(g);
@@ -225,7 +225,7 @@ namespace Vrtoch
 			}
 			format.Dispose();
 			float vysMax = popisyVyska + 2 - 0.2f;
-			float bottomVal = cmHloubka / (float)Meritko;
+			float bottomVal = mmHloubka / Meritko;
 			using (Pen penH = new Pen(Color.Black, 0.5f))
 				g.DrawLine(penH, 0, 0, SirkaTechnologie, 0);
 

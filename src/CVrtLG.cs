@@ -112,26 +112,26 @@ namespace Vrtoch
             // All coordinates below are in millimetres after this conversion.
             GraphicsTools.Pixel2MM(g);
             // Header height in mm; the rotated labels use a 24.5 mm tall rectangle within it.
-            float TisknutelnaSirkaVeMeritku = 24.8f;
+            float hlavickaVyska = 24.8f;
             using (Pen penFull = new Pen(Color.Black, 0.5f))
             {
                 g.DrawLine(penFull, 0, 0, SirkaTechnologie, 0);
-                g.DrawLine(penFull, 0, TisknutelnaSirkaVeMeritku, SirkaTechnologie, TisknutelnaSirkaVeMeritku);
+                g.DrawLine(penFull, 0, hlavickaVyska, SirkaTechnologie, hlavickaVyska);
                 // The thick right edge is moved 0.2 mm inward so the 0.5 mm pen stays inside the
                 // column.
-                g.DrawLine(penFull, SirkaTechnologie - 0.2f, 0.2f, SirkaTechnologie - 0.2f, TisknutelnaSirkaVeMeritku);
+                g.DrawLine(penFull, SirkaTechnologie - 0.2f, 0.2f, SirkaTechnologie - 0.2f, hlavickaVyska);
             }
             using (Pen penNormal = new Pen(Color.Black, 0.1f))
             {
                 // X of the calculation column: 28 mm, or 34 mm when the second evaluation column
                 // is present.
-                int vyhXd = _data.maVyhodnoceni2 ? 34 : 28;
-                g.DrawLine(penNormal, 0, 0.2f, 0, TisknutelnaSirkaVeMeritku);
-                g.DrawLine(penNormal, 10, 0.2f, 10, TisknutelnaSirkaVeMeritku);
-                g.DrawLine(penNormal, 16, 0.2f, 16, TisknutelnaSirkaVeMeritku);
-                g.DrawLine(penNormal, 22, 0.2f, 22, TisknutelnaSirkaVeMeritku);
-                g.DrawLine(penNormal, vyhXd, 0.2f, vyhXd, TisknutelnaSirkaVeMeritku);
-                g.DrawLine(penNormal, vyhXd + 6, 0.2f, vyhXd + 6, TisknutelnaSirkaVeMeritku);
+                int calcX = _data.maVyhodnoceni2 ? 34 : 28;
+                g.DrawLine(penNormal, 0, 0.2f, 0, hlavickaVyska);
+                g.DrawLine(penNormal, 10, 0.2f, 10, hlavickaVyska);
+                g.DrawLine(penNormal, 16, 0.2f, 16, hlavickaVyska);
+                g.DrawLine(penNormal, 22, 0.2f, 22, hlavickaVyska);
+                g.DrawLine(penNormal, calcX, 0.2f, calcX, hlavickaVyska);
+                g.DrawLine(penNormal, calcX + 6, 0.2f, calcX + 6, hlavickaVyska);
             }
             StringFormat sfH = new StringFormat(StringFormatFlags.NoWrap);
             sfH.Alignment = StringAlignment.Near;
@@ -167,10 +167,10 @@ namespace Vrtoch
         {
             // HloubkaVCM is multiplied by 10 before use, and a zero depth draws nothing below the
             // header.
-            float Hloubka = HloubkaVCM * 10;
+            float mmHloubka = HloubkaVCM * 10;
             GraphicsTools.Pixel2MM(g);
-            if (Hloubka == 0) return;
-            float PopisV = DejVyskuPopisu(g);
+            if (mmHloubka == 0) return;
+            float popisyVyska = DejVyskuPopisu(g);
 
             StringFormat sf = new StringFormat(StringFormatFlags.NoWrap);
             sf.Alignment = StringAlignment.Center;
@@ -308,26 +308,25 @@ namespace Vrtoch
 
             // The closing line of the top band sits 2 mm below the label height, less 0.2 mm for
             // half the thick pen.
-            float zakTop = PopisV + 2 - 0.2f;
+            float vysMax = popisyVyska + 2 - 0.2f;
             // Unlike the interval positions above, the bottom is divided by the scale without the
             // factor of 1000.
-            float bottom = Hloubka / Meritko;
+            float bottom = mmHloubka / Meritko;
             using (Pen penFull = new Pen(Color.Black, 0.5f))
             {
                 g.DrawLine(penFull, 0, 0, SirkaTechnologie, 0);
-                g.DrawLine(penFull, 0, zakTop, SirkaTechnologie, zakTop);
-                g.DrawLine(penFull, SirkaTechnologie - 0.2f, 0.2f, SirkaTechnologie - 0.2f, zakTop);
+                g.DrawLine(penFull, 0, vysMax, SirkaTechnologie, vysMax);
+                g.DrawLine(penFull, SirkaTechnologie - 0.2f, 0.2f, SirkaTechnologie - 0.2f, vysMax);
             }
             using (Pen penNormal = new Pen(Color.Black, 0.1f))
             {
-                int vyhXd = _data.maVyhodnoceni2 ? 34 : 28;
                 g.DrawLine(penNormal, 0, 0, 0, bottom);
                 g.DrawLine(penNormal, 10, 0, 10, bottom);
                 g.DrawLine(penNormal, 16, 0, 16, bottom);
                 g.DrawLine(penNormal, 22, 0, 22, bottom);
                 g.DrawLine(penNormal, 28, 0, 28, bottom);
-                g.DrawLine(penNormal, vyhXd, 0, vyhXd, bottom);
-                g.DrawLine(penNormal, vyhXd + 6, 0, vyhXd + 6, bottom);
+                g.DrawLine(penNormal, calcX, 0, calcX, bottom);
+                g.DrawLine(penNormal, calcX + 6, 0, calcX + 6, bottom);
                 g.DrawLine(penNormal, 0, bottom, SirkaTechnologie, bottom);
             }
         }
