@@ -325,11 +325,11 @@ namespace Vrtoch
 
 						pen2.DashPattern = new float[] { 0.6f, 0.1f };
 						pen2.DashStyle = DashStyle.Solid;
-						foreach (CPerforace i in _perforace)
+						foreach (CPerforace perforace in _perforace)
 						{
 
-							float yPerOd = i.HloubkaOd * 1000 / Meritko;
-							float yPerDo = i.HloubkaDo * 1000 / Meritko;
+							float yPerOd = perforace.HloubkaOd * 1000 / Meritko;
+							float yPerDo = perforace.HloubkaDo * 1000 / Meritko;
 
 							// A gap above this perforation is drawn as a solid blank casing
 							// section labelled with the depth where the perforation starts.
@@ -345,7 +345,7 @@ namespace Vrtoch
 
 								g.DrawLine(penV, 0, yPerOd, 15, yPerOd);
 								GraphicsTools.DrawStringRotated(g, _data.vystrojMaterial + " / plná", font, Brushes.Black, rect, format);
-								g.DrawString(i.HloubkaOd.ToString("n1"), font, Brushes.Black, rectValue, formatTop);
+								g.DrawString(perforace.HloubkaOd.ToString("n1"), font, Brushes.Black, rectValue, formatTop);
 							}
 							rect.Y = yPerOd;
 							rect.Height = yPerDo - yPerOd;
@@ -360,7 +360,7 @@ namespace Vrtoch
 							pen2.DashStyle = DashStyle.Solid;
 							g.DrawLine(penV, 0, yPerDo, 15, yPerDo);
 							GraphicsTools.DrawStringRotated(g, _data.vystrojMaterial + " / perforovaná", font, Brushes.Black, rect, format);
-							g.DrawString(i.HloubkaDo.ToString("n1"), font, Brushes.Black, rectValue, formatTop);
+							g.DrawString(perforace.HloubkaDo.ToString("n1"), font, Brushes.Black, rectValue, formatTop);
 							yPer = yPerDo;
 						}
 						// Anything below the last perforation down to the final depth is shown as

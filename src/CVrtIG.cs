@@ -185,41 +185,41 @@ namespace Vrtoch
 			{
 				using (Pen penV = new Pen(Color.Black, 0.1f))
 				{
-					foreach (CVzorkovaniIG x in Vzorkovani)
+					foreach (CVzorkovaniIG vzorek in Vzorkovani)
 					{
 						// Sampling intervals are laid out one after another starting at depth 0.
 						// Each item gives only its lower depth, so the list must be in depth
 						// order, or a height turns negative.
 						rect.Y = yStart / Meritko * 1000;
-						rect.Height = (x.Hloubka - yStart) / Meritko * 1000;
-						g.DrawString(x.Popis, font, Brushes.Black, rect, format);
+						rect.Height = (vzorek.Hloubka - yStart) / Meritko * 1000;
+						g.DrawString(vzorek.Popis, font, Brushes.Black, rect, format);
 						g.DrawLine(penV, 0, rect.Bottom, 7, rect.Bottom);
-						yStart = x.Hloubka;
+						yStart = vzorek.Hloubka;
 
 					}
 					yStart = 0.0f;
 					rect = new RectangleF(7, 0, 8, 4);
 					// This cast assumes every petrography item of this well is a CPetrografieIG,
 					// which CreatePetrografie provides.
-					foreach (CPetrografieIG x in Petrografie)
+					foreach (CPetrografieIG p in Petrografie)
 					{
 						rect.Y = yStart / Meritko * 1000;
-						rect.Height = (x.Hloubka - yStart) / Meritko * 1000;
+						rect.Height = (p.Hloubka - yStart) / Meritko * 1000;
 						if (_data.maSloupec1)
 						{
-							g.DrawString(x.Sloupec1, font, Brushes.Black, rect, format);
+							g.DrawString(p.Sloupec1, font, Brushes.Black, rect, format);
 							rect.Offset(8, 0);
 						}
-						g.DrawString(x.Sloupec2, font, Brushes.Black, rect, format);
+						g.DrawString(p.Sloupec2, font, Brushes.Black, rect, format);
 						rect.Offset(8, 0);
-						g.DrawString(x.Sloupec3, font, Brushes.Black, rect, format);
+						g.DrawString(p.Sloupec3, font, Brushes.Black, rect, format);
 						rect.Offset(8, 0);
-						g.DrawString(x.Sloupec4, font, Brushes.Black, rect, format);
+						g.DrawString(p.Sloupec4, font, Brushes.Black, rect, format);
 						// Step back by the total offset applied above so that the next row starts
 						// again at column x=7.
 						rect.Offset(_data.maSloupec1 ? -24 : -16, 0);
 						g.DrawLine(penV, 7, rect.Bottom, SirkaTechnologie, rect.Bottom);
-						yStart = x.Hloubka;
+						yStart = p.Hloubka;
 					}
 				}
 			}
