@@ -198,18 +198,18 @@ namespace Vrtoch
                 select.Open("select Navrt, Vynos, Vzorkovani, Techn from data");
                 CVzorkovaniLG vzorkovani;
                 CNavrt navrt;
-                float curRow = 0;
-                float curT1 = 0;
-                float curT2 = 0;
+                float hloubkaNavrtu = 0;
+                float hloubkaDo = 0;
+                float hloubkaOd = 0;
                 while (select.Read())
                 {
-                    curRow = select.GetFloat("Navrt");
-                    if (curRow > 0)
+                    hloubkaNavrtu = select.GetFloat("Navrt");
+                    if (hloubkaNavrtu > 0)
                     {
                         if (!string.IsNullOrEmpty(select.GetString("Vynos")))
                         {
                             navrt = new CNavrt(vrtLG);
-                            navrt.Hloubka = curRow;
+                            navrt.Hloubka = hloubkaNavrtu;
                             // Vynos must be whole-number text. Otherwise int.Parse throws.
                             navrt.VynosJadra = int.Parse(select.GetString("Vynos"));
                             vrtLG.Navrty.Add(navrt);
@@ -219,11 +219,11 @@ namespace Vrtoch
                             // Each sampling value closes an interval that starts at the previous
                             // value, and the first interval starts at 0. Example: values 2.0 and
                             // then 5.0 give the intervals 0–2 and 2–5.
-                            curT2 = curT1;
-                            curT1 = select.GetFloat("Vzorkovani");
+                            hloubkaOd = hloubkaDo;
+                            hloubkaDo = select.GetFloat("Vzorkovani");
                             vzorkovani = new CVzorkovaniLG(vrtLG);
-                            vzorkovani.HloubkaOd = curT2;
-                            vzorkovani.HloubkaDo = curT1;
+                            vzorkovani.HloubkaOd = hloubkaOd;
+                            vzorkovani.HloubkaDo = hloubkaDo;
                             vzorkovani.Vyhodnoceni = select.GetString("Techn");
                             vrtLG.Vzorkovani.Add(vzorkovani);
                         }
@@ -241,11 +241,11 @@ namespace Vrtoch
         /// </summary>
         private static CPetrografieIG DejPetrografii(CVrtIG vrt, float hloubka)
         {
-            foreach (CPetrografieIG temp in vrt.Petrografie)
+            foreach (CPetrografieIG petrografie in vrt.Petrografie)
             {
-                if (temp.Hloubka == hloubka)
+                if (petrografie.Hloubka == hloubka)
                 {
-                    return temp;
+                    return petrografie;
                 }
             }
             return null;
