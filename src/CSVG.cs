@@ -16,11 +16,11 @@ namespace Vrtoch
     public class CSVG
     {
         private XmlDocument _xml;
-        private int _filterIndex;
+        private int _patternIndex;
 
         public CSVG(float width, float height, string units)
         {
-            this._filterIndex = 1;
+            this._patternIndex = 1;
             this._xml = new XmlDocument();
             // The template must have width, height and viewBox attributes on its root, reachable
             // as /svg, and a defs child. Drawing methods append to those nodes.
@@ -141,8 +141,8 @@ namespace Vrtoch
             XmlNode defsNode = parentNode.SelectSingleNode("defs");
             // Each tiled call gets a new pattern id (pattern1, pattern2, ...) from a counter that
             // starts at 1, so ids never repeat within one document.
-            string pattern = string.Format("pattern{0}", this._filterIndex);
-            this._filterIndex++;
+            string pattern = string.Format("pattern{0}", this._patternIndex);
+            this._patternIndex++;
 
             //Vytvoření vzorku
             XmlElement patternElement = this._xml.CreateElement("pattern");
