@@ -137,8 +137,7 @@ namespace Vrtoch
                 return string.Empty;
             }
             //vrací string v kameničtině, potřeboiuji string v ANSI windows1250
-            string text = KamenickyToUTF8((string)this.reader[name]);
-            return text;
+            return KamenickyToUTF8((string)this.reader[name]);
         }
 
         public float GetFloat(String name)
@@ -218,8 +217,7 @@ namespace Vrtoch
         /// </summary>
         private char KamenickyToUTF8(char kamenicky)
         {
-            char c = kamenicky;
-            switch (c)
+            switch (kamenicky)
             {
                 case 'á': return 'á';
                 case 'Ć': return 'Á';

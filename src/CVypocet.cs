@@ -148,7 +148,7 @@ namespace Vrtoch
         {
             // Records sort by depth, which the drawing needs because each interval starts at the
             // previous depth.
-            return _data.hloubka.CompareTo((other).Hloubka);
+            return _data.hloubka.CompareTo(other.Hloubka);
         }
     }
 }
