@@ -76,7 +76,7 @@ namespace Vrtoch
 			 p.BackColor = Color.Transparent;
 			 p.Tag = v;
 			 p.MouseUp += Pbx_VrtMouseUp;
-			 p.DoubleClick += pbx_DoubleClick;
+			 p.DoubleClick += Pbx_VrtDoubleClick;
 			 // Y grows to the left and X grows downward. Subtracting half the marker image's size
 			 // centres it on the point (under Mono the AutoSize box still has its default size here).
 			 p.Left = (int)((maxY - v.Y) / scale + 10 * pixel2MM - p.Image.Width / 2);
@@ -177,7 +177,7 @@ namespace Vrtoch
 			 }
 		  }
 	   }
-	   void pbx_DoubleClick(object sender, EventArgs e)
+	   void Pbx_VrtDoubleClick(object sender, EventArgs e)
 	   {
 		  PictureBox pbx = (PictureBox)sender;
 		  CVrt v = (CVrt)pbx.Tag;
@@ -240,19 +240,17 @@ namespace Vrtoch
       /// </summary>
 	   void Cmi_PridatDoRezuClick(object sender, EventArgs e)
 	   {
-		  bsrc_VrtyVRezu.Add(((CVrt)lbx_VsechnyVrty.SelectedItem));
+		  bsrc_VrtyVRezu.Add(lbx_VsechnyVrty.SelectedItem);
 	   }
 	   void Cmi_OdebratZRezuClick(object sender, EventArgs e)
 	   {
-		  bsrc_VrtyVRezu.Remove((CVrt)lbx_VrtyVRezu.SelectedItem);
+		  bsrc_VrtyVRezu.Remove(lbx_VrtyVRezu.SelectedItem);
 	   }
 	   void Cmi_PresunoutNahoruClick(object sender, EventArgs e)
 	   {
 		  CVrt v = (CVrt)lbx_VrtyVRezu.SelectedItem;
 		  int i = _rez.IndexOf(v);
 		  bsrc_VrtyVRezu.Remove(v);
-		  // i is the index before removal. In a list of 4, moving down from 2 removes the item and
-		  // inserts it at 3, making it last.
 		  bsrc_VrtyVRezu.Insert(i - 1, v);
 		  lbx_VrtyVRezu.SelectedItem = v;
 	   }
@@ -261,6 +259,8 @@ namespace Vrtoch
 		  CVrt v = (CVrt)lbx_VrtyVRezu.SelectedItem;
 		  int i = _rez.IndexOf(v);
 		  bsrc_VrtyVRezu.Remove(v);
+		  // i is the index before removal. In a list of 4, moving down from 2 removes the item and
+		  // inserts it at 3, making it last.
 		  bsrc_VrtyVRezu.Insert(i + 1, v);
 		  lbx_VrtyVRezu.SelectedItem = v;
 	   }
