@@ -256,8 +256,6 @@ namespace Vrtoch
             btn_Perforace_Odebrat.Enabled = dgv_Perforace.SelectedRows.Count == 1;
             ObnovObrazekTechnologie();
             }
-        #endregion
-        #region IG
         private void Dgv_PerforaceCellDoubleClick(object sender, DataGridViewCellEventArgs e)
             {
             if (e.RowIndex == -1)
@@ -267,6 +265,8 @@ namespace Vrtoch
 
             Btn_Perforace_UpravitClick(sender, e);
             }
+        #endregion
+        #region IG
 
         private void Btn_VzorkovaniIG_PridatClick(object sender, EventArgs e)
             {
@@ -307,8 +307,6 @@ namespace Vrtoch
             btn_VzorkovaniIG_Odebrat.Enabled = dgv_VzorkovaniIG.SelectedRows.Count == 1;
             ObnovObrazekTechnologie();
             }
-        #endregion
-        #region LG
         private void Dgv_VzorkovaniIGCellDoubleClick(object sender, DataGridViewCellEventArgs e)
             {
             if (e.RowIndex == -1)
@@ -318,6 +316,8 @@ namespace Vrtoch
 
             Btn_VzorkovaniIG_UpravitClick(sender, e);
             }
+        #endregion
+        #region LG
 
         private void Btn_Navrt_PridatClick(object sender, EventArgs e)
             {
