@@ -370,7 +370,7 @@ namespace Vrtoch
 					bf.Serialize(fs, this);
 				}
 			}
-			catch(UnauthorizedAccessException e)
+			catch(Exception e)
 			{
 				MessageBox.Show(e.Message);
 			}
