@@ -580,7 +580,7 @@ namespace Vrtoch
 			}
 			
 									
-			using (Font heavyFont = new Font(FontFamily.GenericSansSerif, 8, FontStyle.Regular))
+			using (Font popiskyFont = new Font(FontFamily.GenericSansSerif, 8, FontStyle.Regular))
 			{
 				RectangleF rec = new RectangleF(1, 16, 55, 6);
 				StringFormat nf;
@@ -588,132 +588,132 @@ namespace Vrtoch
 				nf.Alignment = StringAlignment.Near;
 				nf.LineAlignment = StringAlignment.Center;
 				
-				g.DrawString("Úkol:", heavyFont, Brushes.Black, 18, 2);
-				g.DrawString("Příloha č.:", heavyFont, Brushes.Black, 115, 2.5F);
-				g.DrawString("Měřítko:", heavyFont, Brushes.Black, 115, 11);
+				g.DrawString("Úkol:", popiskyFont, Brushes.Black, 18, 2);
+				g.DrawString("Příloha č.:", popiskyFont, Brushes.Black, 115, 2.5F);
+				g.DrawString("Měřítko:", popiskyFont, Brushes.Black, 115, 11);
 				
-				g.DrawString("Číslo úkolu:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Číslo úkolu:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Y:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Y:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Druh díla:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Druh díla:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Datum započetí:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Datum započetí:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Datum ukončení:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Datum ukončení:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Odpov. geolog:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Odpov. geolog:", popiskyFont, Brushes.Black, rec, nf);
 				
 				rec.Location = new PointF(58, 16);
-				g.DrawString("Kat. území:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Kat. území:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("X:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("X:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Způsob hloubení:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Způsob hloubení:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Počáteční průměr:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Počáteční průměr:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Konečný průměr:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Konečný průměr:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Dokumentoval:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Dokumentoval:", popiskyFont, Brushes.Black, rec, nf);
 				
 				rec.Location = new PointF(115, 16);
-				g.DrawString("Okres:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Okres:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Z:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Z:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Souprava:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Souprava:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Hladina naražená:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Hladina naražená:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Hladina ustálená:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Hladina ustálená:", popiskyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString("Vrtná firma:", heavyFont, Brushes.Black, rec, nf);
+				g.DrawString("Vrtná firma:", popiskyFont, Brushes.Black, rec, nf);
 			}
 			
-			using (Font lightFont = new Font(FontFamily.GenericSansSerif, 8 + 4, FontStyle.Regular))
+			using (Font hodnotyFont = new Font(FontFamily.GenericSansSerif, 8 + 4, FontStyle.Regular))
 			{				
 				StringFormat nf = new StringFormat(StringFormatFlags.NoWrap);
 				nf.Alignment = StringAlignment.Center;
 				nf.LineAlignment = StringAlignment.Center;
 				
 				RectangleF rec = new RectangleF(57, 0, 57, 8);
-				g.DrawString(_data.typDokumentu, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.typDokumentu, hodnotyFont, Brushes.Black, rec, nf);
 			}
 			
-			using (Font lightFont = new Font(FontFamily.GenericSansSerif, 8 + 1, FontStyle.Regular))
+			using (Font hodnotyFont = new Font(FontFamily.GenericSansSerif, 8 + 1, FontStyle.Regular))
 			{				
 				StringFormat nf = new StringFormat(StringFormatFlags.NoWrap);
 				nf.Alignment = StringAlignment.Center;
 				
 				RectangleF rec = new RectangleF(58, 10, 55, 5);
-				g.DrawString(_data.nazev, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.nazev, hodnotyFont, Brushes.Black, rec, nf);
 				
 				nf = new StringFormat();
 				rec = new RectangleF(27, 2, 30, 12);
-				g.DrawString(_data.ukolNazev, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.ukolNazev, hodnotyFont, Brushes.Black, rec, nf);
 				
 				
 				nf.FormatFlags = StringFormatFlags.NoWrap;
 				nf.Alignment = StringAlignment.Near;
 				nf.LineAlignment = StringAlignment.Center;
 				rec = new RectangleF(21, 16, 35, 6);
-				g.DrawString(_data.ukolCislo, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.ukolCislo, hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString(_data.y.ToString("n2"), lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.y.ToString("n2"), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString(_data.druhDila, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.druhDila, hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				rec.X = 29;
 				rec.Width = 27;
-				g.DrawString(_data.datumZapoceti.ToString("dd.MM.yyyy"), lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.datumZapoceti.ToString("dd.MM.yyyy"), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString(_data.datumUkonceni.ToString("dd.MM.yyyy"), lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.datumUkonceni.ToString("dd.MM.yyyy"), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				rec.X = 23;
 				rec.Width = 33;
-				g.DrawString(_data.odpovednyGeolog, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.odpovednyGeolog, hodnotyFont, Brushes.Black, rec, nf);
 				
 				rec = new RectangleF(77, 16, 36, 6);
-				g.DrawString(_data.katastralniUzemi, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.katastralniUzemi, hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString(_data.x.ToString("n2"), lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.x.ToString("n2"), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				rec.X = 88;
 				rec.Width = 25;
-				g.DrawString(_data.zpusobHloubeni, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.zpusobHloubeni, hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				if(_data.maPrumery)
-					g.DrawString(string.Format("{0:n2} mm", _data.prumerPocatecni), lightFont, Brushes.Black, rec, nf);
+					g.DrawString(string.Format("{0:n2} mm", _data.prumerPocatecni), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				if(_data.maPrumery)
-					g.DrawString(string.Format("{0:n2} mm", _data.prumerKoncovy), lightFont, Brushes.Black, rec, nf);
+					g.DrawString(string.Format("{0:n2} mm", _data.prumerKoncovy), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				rec.X = 80;
 				rec.Width = 33;
-				g.DrawString(_data.dokumentoval, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.dokumentoval, hodnotyFont, Brushes.Black, rec, nf);
 				
 				rec = new RectangleF(133, 0, 41, 8);
-				g.DrawString(_data.priloha, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.priloha, hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 8);
-				g.DrawString(string.Format("1 : {0}", _data.meritko), lightFont, Brushes.Black, rec, nf);
+				g.DrawString(string.Format("1 : {0}", _data.meritko), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 8);
 				rec.Height = 6;
-				g.DrawString(_data.okres, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.okres, hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString(_data.z.ToString("n2"), lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.z.ToString("n2"), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
-				g.DrawString(_data.souprava, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.souprava, hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				nf.Alignment = StringAlignment.Far;
 				if(_data.maHladinuNarazenou)
-					g.DrawString(string.Format("{0:n2} m / {1:n2} m n.m.", _data.hladinaVodyNarazena, _data.z - _data.hladinaVodyNarazena), lightFont, Brushes.Black, rec, nf);
+					g.DrawString(string.Format("{0:n2} m / {1:n2} m n.m.", _data.hladinaVodyNarazena, _data.z - _data.hladinaVodyNarazena), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				if(_data.maHladinuUstalenou)
-					g.DrawString(string.Format("{0:n2} m / {1:n2} m n.m.", _data.hladinaVodyUstalena, _data.z - _data.hladinaVodyUstalena), lightFont, Brushes.Black, rec, nf);
+					g.DrawString(string.Format("{0:n2} m / {1:n2} m n.m.", _data.hladinaVodyUstalena, _data.z - _data.hladinaVodyUstalena), hodnotyFont, Brushes.Black, rec, nf);
 				rec.Offset(0, 6);
 				nf.Alignment = StringAlignment.Near;
-				g.DrawString(_data.vrtnaFirma, lightFont, Brushes.Black, rec, nf);
+				g.DrawString(_data.vrtnaFirma, hodnotyFont, Brushes.Black, rec, nf);
 			}
 		}
 
@@ -949,8 +949,8 @@ namespace Vrtoch
 							
 							g.DrawString(p.Popis.Substring(mezera, chars), font, Brushes.Black, s2rect, hlbFormat);
 							
-							RectangleF rectangl3 = new RectangleF(texRect.X, texRect.Y + s1big.Height, texRect.Width, texRect.Height - s1big.Height);
-							g.DrawString(p.Popis.Substring(mezera + chars), font, Brushes.Black, rectangl3, hlbFormat);
+							RectangleF s3Rect = new RectangleF(texRect.X, texRect.Y + s1big.Height, texRect.Width, texRect.Height - s1big.Height);
+							g.DrawString(p.Popis.Substring(mezera + chars), font, Brushes.Black, s3Rect, hlbFormat);
 						}
 						
 					}
