@@ -583,8 +583,7 @@ namespace Vrtoch
 			using (Font popiskyFont = new Font(FontFamily.GenericSansSerif, 8, FontStyle.Regular))
 			{
 				RectangleF rec = new RectangleF(1, 16, 55, 6);
-				StringFormat nf;
-				nf = new StringFormat(StringFormatFlags.NoWrap);
+				StringFormat nf = new StringFormat(StringFormatFlags.NoWrap);
 				nf.Alignment = StringAlignment.Near;
 				nf.LineAlignment = StringAlignment.Center;
 				
@@ -1007,11 +1006,8 @@ namespace Vrtoch
 				g.TextRenderingHint = TextRenderingHint.AntiAlias;
 				g.PageUnit = GraphicsUnit.Millimeter;
 
-				float h1;
-				float h2;
-				
-				h1 = g.MeasureString(_data.druhDila, font, rect.Size).Height;
-				h2 = g.MeasureString(_data.poznamka, font, rect.Size).Height;
+				float h1 = g.MeasureString(_data.druhDila, font, rect.Size).Height;
+				float h2 = g.MeasureString(_data.poznamka, font, rect.Size).Height;
 				return h1 + h2;
 			}
 		}
@@ -1026,11 +1022,8 @@ namespace Vrtoch
 				g.TextRenderingHint = TextRenderingHint.AntiAlias;
 				g.PageUnit = GraphicsUnit.Millimeter;
 				
-				float h1;
-				float h2;
-				
-				h1 = g.MeasureString(_data.druhDila, font, rect.Size).Height;
-				h2 = g.MeasureString(_data.poznamka, font, rect.Size).Height;
+				float h1 = g.MeasureString(_data.druhDila, font, rect.Size).Height;
+				float h2 = g.MeasureString(_data.poznamka, font, rect.Size).Height;
 				rect.Height = h1 + h2;
 			
 				g.TextRenderingHint = TextRenderingHint.AntiAlias;

@@ -48,10 +48,8 @@ namespace Vrtoch {
 			// and selects the drive root. The walk below relies on that root being the selected
 			// node.
 			cmb_Disky.SelectedItem = Path.GetPathRoot(AppSettings.Default.DefaultDirectory);
-			string[] folderHierarchy;
-
 			// Pokud se z nejakeho duvodu nejedna o korenovy adresar
-			folderHierarchy = AppSettings.Default.DefaultDirectory.Split(Path.DirectorySeparatorChar);
+			string[] folderHierarchy = AppSettings.Default.DefaultDirectory.Split(Path.DirectorySeparatorChar);
 			if (folderHierarchy.Length > 1) {
 				TreeNode node = directoryTree.SelectedNode;
 				// Expand raises BeforeExpand, which loads the children. ContainsKey only finds
@@ -375,10 +373,9 @@ namespace Vrtoch {
 				xsl = xsl.Replace("{SpecifickyVrt}", sr.ReadToEnd());
 			}
 			try {
-				string path;
 				// GetTempFileName creates an empty .tmp file. Moving it to a .xml name lets
 				// Process.Start open the result with the program associated with .xml.
-				path = Path.GetTempFileName();
+				string path = Path.GetTempFileName();
 				File.Move(path, path + ".xml");
 				path += ".xml";
 				using (MemoryStream ms = new MemoryStream()) {
