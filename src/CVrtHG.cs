@@ -113,7 +113,7 @@ namespace Vrtoch
 			VrtHGData bkHGData = _data;
 
 			//backup perforaci
-			System.IO.Stream s = new System.IO.MemoryStream();
+			Stream s = new MemoryStream();
 			BinaryFormatter bin = new BinaryFormatter();
 			// The perforation list holds reference objects that the dialog may change in place, so
 			// it is deep-copied through BinaryFormatter; CPerforace must stay serializable for
@@ -304,8 +304,8 @@ namespace Vrtoch
 						// When there is no grouting, rect1 still has zero height and starts at 0.
 						rect1.Y = rect1.Bottom;
 						rectValue1.Y = rectValue1.Bottom;
-						rect1.Height = ((mmHloubka / Meritko) - rect1.Height);
-						rectValue1.Height = ((mmHloubka / Meritko) - rectValue1.Height);
+						rect1.Height = mmHloubka / Meritko - rect1.Height;
+						rectValue1.Height = mmHloubka / Meritko - rectValue1.Height;
 						GraphicsTools.DrawStringRotated(g, _data.obsypMaterial, font, Brushes.Black, rect1, format);
                         g.DrawString(HloubkaVMetrech.ToString("n1"), font, Brushes.Black, rectValue1, formatTop);
 						using (Brush brush = new HatchBrush(HatchStyle.SmallConfetti, Color.Black, Color.White))
@@ -333,7 +333,7 @@ namespace Vrtoch
 
 							// A gap above this perforation is drawn as a solid blank casing
 							// section labelled with the depth where the perforation starts.
-							if ((yPerOd > yPer))
+							if (yPerOd > yPer)
 							{
 								rect.Y = yPer;
 								rect.Height = yPerOd - yPer;
@@ -412,7 +412,7 @@ namespace Vrtoch
 				vystrojTextW = g.MeasureString("ø " + _data.vystrojPrumer + " mm", vystrojFont).Width;
 			}
 
-			if ((MaHladinuNarazenou) || (MaHladinuUstalenou))
+			if (MaHladinuNarazenou || MaHladinuUstalenou)
 			{
 				// A missing water level falls back to the total depth, so min and max still bound
 				// a valid band.
@@ -459,13 +459,13 @@ namespace Vrtoch
 						// The arrow for the struck water level points in the opposite direction to
 						// the one for the steady level, and the two sit at opposite sides of the
 						// column.
-						GraphicsTools.DrawArrow(g, System.Drawing.Color.Black, 20.0f, narY, false);
+						GraphicsTools.DrawArrow(g, Color.Black, 20.0f, narY, false);
 					}
 					if (MaHladinuUstalenou)
 					{
 						vystrojPen.DashStyle = DashStyle.Solid;
 						g.DrawLine(vystrojPen, 18.0f, ustY, SirkaTechnologie - 18.0f, ustY);
-						GraphicsTools.DrawArrow(g, System.Drawing.Color.Black, SirkaTechnologie - 20.0f, ustY, true);
+						GraphicsTools.DrawArrow(g, Color.Black, SirkaTechnologie - 20.0f, ustY, true);
 					}
 				}
 			}

@@ -90,7 +90,7 @@ namespace Vrtoch
 			VrtIGData bkIGData = _data;
 
 			//backup vzorkovani
-			System.IO.Stream s = new System.IO.MemoryStream();
+			Stream s = new MemoryStream();
 			BinaryFormatter bin = new BinaryFormatter();
 			bin.Serialize(s, _vzorkovani);
 

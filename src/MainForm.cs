@@ -40,7 +40,7 @@ namespace Vrtoch {
 			Profily.Instance.NactiSe();
 			// načtení disků
 			this.cmb_Disky.Items.Clear();
-			string[] disky = System.Environment.GetLogicalDrives();
+			string[] disky = Environment.GetLogicalDrives();
 			foreach (string disk in disky) {
 				cmb_Disky.Items.Add(disk);
 			}
@@ -91,7 +91,7 @@ namespace Vrtoch {
 		{
 			try
 			{
-				string[] subDirectories = System.IO.Directory.GetDirectories(GetPathFromNode(parentNode));
+				string[] subDirectories = Directory.GetDirectories(GetPathFromNode(parentNode));
 				if (subDirectories.Length != 0)
 				{
 					string directoryName;
@@ -361,7 +361,7 @@ namespace Vrtoch {
 
 		void Mi_ExportXlsClick(object sender, EventArgs e) {
 			CVrt vrt = (CVrt)bsrc_Vrty.Current;
-			Assembly thisExe = System.Reflection.Assembly.GetExecutingAssembly();
+			Assembly thisExe = Assembly.GetExecutingAssembly();
 			string xsl;
 			// CVrt.xsl holds the text "{SpecifickyVrt}", which is replaced by the template named
 			// after the runtime type. For a CVrtHG the resource is "Vrtoch.xsl.CVrtHG.xsl".
