@@ -346,7 +346,6 @@ namespace Vrtoch {
 			if (ex != null) {
 				Trace.WriteLine("--------- Inner Exception Data ---------");
 				WriteExceptionInfo(ex);
-				ex = ex.InnerException;
 			}
 
 		}
