@@ -159,7 +159,7 @@ namespace Vrtoch
             return (float)this.reader[name];
         }
 
-        public float GetInt(String name)
+        public int GetInt(String name)
         {
             if (this.reader[name] is DBNull)
             {
