@@ -62,15 +62,15 @@ namespace Vrtoch
         {
             // The data file is the header file with its last character replaced by '1', for
             // example vrt.dbf gives vrt.db1. If it is missing, the borehole is not imported.
-            string vvtFile = dbfFile.Substring(0, dbfFile.Length - 1) + '1'; //nahradí poslední znak za 1, jinej zpusob jsem nenasel
-            if (!File.Exists(vvtFile))
+            string dataFile = dbfFile.Substring(0, dbfFile.Length - 1) + '1'; //nahradí poslední znak za 1, jinej zpusob jsem nenasel
+            if (!File.Exists(dataFile))
             {
                 return null;
             }
             CVrt vrt;
             //vrt je leštěnej nebo technickej?
             CSelect select = new CSelect();
-            select.AddDBFFile(vvtFile, "data");
+            select.AddDBFFile(dataFile, "data");
             // A borehole counts as LG if any data row has a non-empty Vynos value. Otherwise it is
             // treated as IG.
             select.Open("select top 1 Vynos from data where Vynos is not null and Vynos<>''");
@@ -128,7 +128,7 @@ namespace Vrtoch
 
             //petrografie
             select = new CSelect();
-            select.AddDBFFile(vvtFile, "petrogra");
+            select.AddDBFFile(dataFile, "petrogra");
             select.Open("select Hloubka, Petrogr, Stratigr from petrogra");
             CPetrografie petrografie = null;
             //na každou vrstvu je jeden tuple, pokud tam je víc popisů hloubky u stejné vrstvy,
@@ -158,7 +158,7 @@ namespace Vrtoch
                 CVrtIG vrtIG = (CVrtIG)vrt;
                 //vzorkování
                 select = new CSelect();
-                select.AddDBFFile(vvtFile, "data");
+                select.AddDBFFile(dataFile, "data");
                 select.Open("select Navrt, Vzorkovani, Techn, Vypocet, Baze from data");
                 while (select.Read())
                 {
@@ -194,7 +194,7 @@ namespace Vrtoch
                 //data - vynos, vzorkovani, techn
                 CVrtLG vrtLG = (CVrtLG)vrt;
                 select = new CSelect();
-                select.AddDBFFile(vvtFile, "data");
+                select.AddDBFFile(dataFile, "data");
                 select.Open("select Navrt, Vynos, Vzorkovani, Techn from data");
                 CVzorkovaniLG vzorkovani;
                 CNavrt navrt;
