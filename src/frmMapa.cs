@@ -138,9 +138,9 @@ namespace Vrtoch
 			 //v souřadnicích vrtů
 			 using (Font font = new Font(FontFamily.GenericSansSerif, 10))
 			 {
-				foreach (CVrt p in _vrty)
+				foreach (CVrt v in _vrty)
 				{
-				   g.DrawString(p.Nazev, font, Brushes.Black, (float)(-p.Y / scale + 1), (float)(p.X / scale - 2.2));
+				   g.DrawString(v.Nazev, font, Brushes.Black, (float)(-v.Y / scale + 1), (float)(v.X / scale - 2.2));
 				}
 			 }
 		  }
